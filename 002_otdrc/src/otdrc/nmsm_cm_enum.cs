@@ -1,0 +1,360 @@
+namespace otdrc {
+/// <summary>
+/// Each subsystem base is a multiple of 4096 (0x1000). For example, FMS_BASE is 8192, which is
+/// 0x2000, and MAP_BASE is 20480, which is 0x5000.
+/// </summary>
+public enum CMD_BASE {
+  RFTS_BASE = 4096,
+  FMS_BASE = 8192,
+  FMC_BASE = 12288,
+  FMM_BASE = 16384,
+  MAP_BASE = 20480
+}
+
+public enum NMSM_COMP_COMMAND {
+  /// <summary>
+  /// Numbering starts at FMS_BASE + 1 (8192 + 1 = 8193 = 0x2001), and every later member counts up
+  /// by one. Inserting or reordering members changes every value after that point.
+  /// </summary>
+  NMSM_NULL = 8193,		// 0x2001
+  NMSM_ALIVE,			// 0x2002
+  NMSM_LOGIN,			// 0x2003
+  NMSM_LOGOUT,			// 0x2004
+  NMSM_DEVICE_REGISTER,		// 0x2005 for RFTS/FMC/FMM
+  NMSM_C2DM_NOTIFY,		// 0x2006
+  NMSM_CONFIG_LIST,		// 0x2007
+  NMSM_CONFIG_UPDATE,		// 0x2008
+  NMSM_OPER_LIST,		// 0x2009
+  NMSM_OPERID_LIST,		// 0x200A
+  NMSM_OPER_ADD,		// 0x200B
+  NMSM_OPER_DEL,		// 0x200C
+  NMSM_OPER_MOD,		// 0x200D
+  NMSM_LOGIN_HIST,		// 0x200E
+  NMSM_OPER_HIST,		// 0x200F
+  NMSM_OPER_ACT_SAVE,		// 0x2010
+  NMSM_OPGROUP_LIST,		// 0x2011
+  NMSM_OPGROUP_ADD,		// 0x2012
+  NMSM_OPGROUP_DEL,		// 0x2013
+  NMSM_OPGROUP_MOD,		// 0x2014
+  NMSM_OPGROUP_AUTH_LIST,	// 0x2015
+  NMSM_OPGROUP_AUTH_ADD,	// 0x2016
+  NMSM_OPGROUP_AUTH_DEL,	// 0x2017
+  NMSM_OPGROUP_AUTH_MOD,	// 0x2018
+  NMSM_DBBACKUP_LIST,		// 0x2019
+  NMSM_DBBACKUP,		// 0x201A
+  NMSM_ALARM_TYPE,		// 0x201B
+  NMSM_ALARM_LIST,		// 0x201C
+  NMSM_ALARM_REPORT,		// 0x201D
+  NMSM_ALARM_NOTIFY,		// 0x201E
+  NMSM_ALARM_HISOTRY,		// 0x201F
+  NMSM_ALARM_INFO_LIST,		// 0x2020
+  NMSM_ALARM_INFO_ADD,		// 0x2021
+  NMSM_ALARM_INFO_MOD,		// 0x2022
+  NMSM_ALARM_INFO_DEL,		// 0x2023
+  NMSM_PROCESS_START,		// 0x2024
+  NMSM_PROCESS_STOP,		// 0x2025
+  NMSM_PROCESS_INFO,		// 0x2026
+  NMSM_PERF_START,		// 0x2027
+  NMSM_PERF_STOP,		// 0x2028
+  NMSM_PERF_INFO,		// 0x2029
+  NMSM_RFTSGROUP_LIST,		// 0x202A
+  NMSM_RFTSGROUP_ADD,		// 0x202B
+  NMSM_RFTSGROUP_DEL,		// 0x202C
+  NMSM_RFTSGROUP_MOD,		// 0x202D
+  NMSM_RFTSGROUP_RFTS_LIST,	// 0x202E
+  NMSM_RFTSGROUP_RFTS_ADD,	// 0x202F
+  NMSM_RFTSGROUP_RFTS_DEL,	// 0x2030
+  NMSM_RFTSGROUP_RFTS_MOD,	// 0x2031
+  NMSM_RFTS_LIST,		// 0x2032
+  NMSM_RFTS_ADD,		// 0x2033
+  NMSM_RFTS_DEL,		// 0x2034
+  NMSM_RFTS_MOD,		// 0x2035
+  NMSM_NODE_LIST,		// 0x2036
+  NMSM_NODE_ADD,		// 0x2037
+  NMSM_NODE_DEL,		// 0x2038
+  NMSM_NODE_MOD,		// 0x2039
+  NMSM_CABLE_LIST,		// 0x203A
+  NMSM_CABLEID_LIST,		// 0x203B
+  NMSM_CABLE_ADD,		// 0x203C
+  NMSM_CABLE_DEL,		// 0x203D
+  NMSM_CABLE_MOD,		// 0x203E
+  NMSM_LINE_LIST,		// 0x203F
+  NMSM_LINE_ADD,		// 0x2040
+  NMSM_LINE_DEL,		// 0x2041
+  NMSM_LINE_MOD,		// 0x2042
+  NMSM_LINE_REFRESH,		// 0x2043
+  NMSM_LINE_NODE_LIST,		// 0x2044
+  NMSM_LINE_NODE_ADD,		// 0x2045
+  NMSM_LINE_NODE_DEL,		// 0x2046
+  NMSM_LINE_NODE_MOD,		// 0x2047
+  NMSM_LINE_NODE_ALLMOD,	// 0x2048
+  NMSM_OFD_LIST,		// 0x2049
+  NMSM_OFD_ADD,			// 0x204A
+  NMSM_OFD_DEL,			// 0x204B
+  NMSM_OFD_MOD,			// 0x204C
+  NMSM_SNMP_LIST,		// 0x204D
+  NMSM_SNMP_THRESHOLD,		// 0x204E
+  NMSM_SNMP_ADD,		// 0x204F
+  NMSM_SNMP_DEL,		// 0x2050
+  NMSM_SNMP_MOD,		// 0x2051
+  NMSM_OSU_LIST,		// 0x2052
+  NMSM_OSU_ADD,			// 0x2053
+  NMSM_OSU_DEL,			// 0x2054
+  NMSM_OSU_MOD,			// 0x2055
+  NMSM_SCH_LIST,		// 0x2056
+  NMSM_SCH_RFTS,		// 0x2057
+  NMSM_SCH_CABLELINE,		// 0x2058
+  NMSM_STAT_ALARM_CABLE,	// 0x2059
+  NMSM_STAT_ALARM_DEVICE,	// 0x205A
+  NMSM_STAT_PERF,		// 0x205B
+  NMSM_OTDR_LIST,		// 0x205C
+  NMSM_OTDR_ADD,		// 0x205D
+  NMSM_OTDR_DEL,		// 0x205E
+  NMSM_OTDR_MOD,		// 0x205F
+  NMSM_PERF_HISTORY,		// 0x2060
+  NMSM_PING,			// 0x2061
+  NMSM_PONG			// 0x2062
+}
+
+/// <summary>
+/// Values start at 1 and count up, so CT_MMOD is 6. No member has the value 0.
+/// </summary>
+public enum NmsmCmControlType {
+  CT_INIT = 1,
+  CT_ADD,
+  CT_MOD,
+  CT_DEL,
+  CT_RST,
+  CT_MMOD
+}
+
+/// <summary>
+/// No explicit start is given, so DT_NODE is 0 and DT_FNMS is 7. Values follow the listed order.
+/// </summary>
+public enum NmsmCmDeviceType {
+  DT_NODE,
+  DT_CABLE,
+  DT_LINE,
+  DT_OSU,
+  DT_OFD,
+  DT_OTDR,
+  DT_RFTS,
+  DT_FNMS
+}
+
+/// <summary>
+/// Values start at 1 and run to 16 in the listed order.
+/// </summary>
+public enum NmsmCmNodeType {
+  NT_COT = 1,	// 1
+  NT_RT,	// 2
+  NT_ENCLOSURES,// 3
+  NT_MANHOLE,	// 4
+  NT_POLE,	// 5
+  NT_CCENTER,	// 6
+  NT_LCENTER,	// 7
+  NT_CCTV,	// 8
+  NT_WEB,	// 9
+  NT_VMS,	// 10
+  NT_VDS,	// 11
+  NT_AVI,	// 12
+  NT_AP,	// 13
+  NT_BIT,	// 14
+  NT_RSE,	// 15
+  NT_DSRC	// 16
+}
+
+/// <summary>
+/// This enum repeats the NMSM_COMP_COMMAND numbering. The two agree on the same codes only while
+/// both lists are kept in the same order.
+/// </summary>
+public enum NmsmCompCommand {
+  NMSM_NULL = 8193,		// 0x2001
+  NMSM_ALIVE,			// 0x2002
+  NMSM_LOGIN,			// 0x2003
+  NMSM_LOGOUT,			// 0x2004
+  NMSM_DEVICE_REGISTER,		// 0x2005 for RFTS/FMC/FMM
+  NMSM_C2DM_NOTIFY,		// 0x2006
+  NMSM_CONFIG_LIST,		// 0x2007
+  NMSM_CONFIG_UPDATE,		// 0x2008
+  NMSM_OPER_LIST,		// 0x2009
+  NMSM_OPERID_LIST,		// 0x200A
+  NMSM_OPER_ADD,		// 0x200B
+  NMSM_OPER_DEL,		// 0x200C
+  NMSM_OPER_MOD,		// 0x200D
+  NMSM_LOGIN_HIST,		// 0x200E
+  NMSM_OPER_HIST,		// 0x200F
+  NMSM_OPER_ACT_SAVE,		// 0x2010
+  NMSM_OPGROUP_LIST,		// 0x2011
+  NMSM_OPGROUP_ADD,		// 0x2012
+  NMSM_OPGROUP_DEL,		// 0x2013
+  NMSM_OPGROUP_MOD,		// 0x2014
+  NMSM_OPGROUP_AUTH_LIST,	// 0x2015
+  NMSM_OPGROUP_AUTH_ADD,	// 0x2016
+  NMSM_OPGROUP_AUTH_DEL,	// 0x2017
+  NMSM_OPGROUP_AUTH_MOD,	// 0x2018
+  NMSM_DBBACKUP_LIST,		// 0x2019
+  NMSM_DBBACKUP,		// 0x201A
+  NMSM_ALARM_TYPE,		// 0x201B
+  NMSM_ALARM_LIST,		// 0x201C
+  NMSM_ALARM_REPORT,		// 0x201D
+  NMSM_ALARM_NOTIFY,		// 0x201E
+  NMSM_ALARM_HISOTRY,		// 0x201F
+  NMSM_ALARM_INFO_LIST,		// 0x2020
+  NMSM_ALARM_INFO_ADD,		// 0x2021
+  NMSM_ALARM_INFO_MOD,		// 0x2022
+  NMSM_ALARM_INFO_DEL,		// 0x2023
+  NMSM_PROCESS_START,		// 0x2024
+  NMSM_PROCESS_STOP,		// 0x2025
+  NMSM_PROCESS_INFO,		// 0x2026
+  NMSM_PERF_START,		// 0x2027
+  NMSM_PERF_STOP,		// 0x2028
+  NMSM_PERF_INFO,		// 0x2029
+  NMSM_RFTSGROUP_LIST,		// 0x202A
+  NMSM_RFTSGROUP_ADD,		// 0x202B
+  NMSM_RFTSGROUP_DEL,		// 0x202C
+  NMSM_RFTSGROUP_MOD,		// 0x202D
+  NMSM_RFTSGROUP_RFTS_LIST,	// 0x202E
+  NMSM_RFTSGROUP_RFTS_ADD,	// 0x202F
+  NMSM_RFTSGROUP_RFTS_DEL,	// 0x2030
+  NMSM_RFTSGROUP_RFTS_MOD,	// 0x2031
+  NMSM_RFTS_LIST,		// 0x2032
+  NMSM_RFTS_ADD,		// 0x2033
+  NMSM_RFTS_DEL,		// 0x2034
+  NMSM_RFTS_MOD,		// 0x2035
+  NMSM_NODE_LIST,		// 0x2036
+  NMSM_NODE_ADD,		// 0x2037
+  NMSM_NODE_DEL,		// 0x2038
+  NMSM_NODE_MOD,		// 0x2039
+  NMSM_CABLE_LIST,		// 0x203A
+  NMSM_CABLEID_LIST,		// 0x203B
+  NMSM_CABLE_ADD,		// 0x203C
+  NMSM_CABLE_DEL,		// 0x203D
+  NMSM_CABLE_MOD,		// 0x203E
+  NMSM_LINE_LIST,		// 0x203F
+  NMSM_LINE_ADD,		// 0x2040
+  NMSM_LINE_DEL,		// 0x2041
+  NMSM_LINE_MOD,		// 0x2042
+  NMSM_LINE_REFRESH,		// 0x2043
+  NMSM_LINE_NODE_LIST,		// 0x2044
+  NMSM_LINE_NODE_ADD,		// 0x2045
+  NMSM_LINE_NODE_DEL,		// 0x2046
+  NMSM_LINE_NODE_MOD,		// 0x2047
+  NMSM_LINE_NODE_ALLMOD,	// 0x2048
+  NMSM_OFD_LIST,		// 0x2049
+  NMSM_OFD_ADD,			// 0x204A
+  NMSM_OFD_DEL,			// 0x204B
+  NMSM_OFD_MOD,			// 0x204C
+  NMSM_SNMP_LIST,		// 0x204D
+  NMSM_SNMP_THRESHOLD,		// 0x204E
+  NMSM_SNMP_ADD,		// 0x204F
+  NMSM_SNMP_DEL,		// 0x2050
+  NMSM_SNMP_MOD,		// 0x2051
+  NMSM_OSU_LIST,		// 0x2052
+  NMSM_OSU_ADD,			// 0x2053
+  NMSM_OSU_DEL,			// 0x2054
+  NMSM_OSU_MOD,			// 0x2055
+  NMSM_SCH_LIST,		// 0x2056
+  NMSM_SCH_RFTS,		// 0x2057
+  NMSM_SCH_CABLELINE,		// 0x2058
+  NMSM_STAT_ALARM_CABLE,	// 0x2059
+  NMSM_STAT_ALARM_DEVICE,	// 0x205A
+  NMSM_STAT_PERF,		// 0x205B
+  NMSM_OTDR_LIST,		// 0x205C
+  NMSM_OTDR_ADD,		// 0x205D
+  NMSM_OTDR_DEL,		// 0x205E
+  NMSM_OTDR_MOD,		// 0x205F
+  NMSM_PERF_HISTORY,		// 0x2060
+  NMSM_PING,			// 0x2061
+  NMSM_PONG			// 0x2062
+}
+
+public enum OPTISW_CMD {
+  /// <summary>
+  /// 4096 + 512 = 4608, which is 0x1200. The move commands follow at 4609 and 4610.
+  /// </summary>
+  CMD_NULL = 4608,	   // RFTS_BASE(4096) + OPTISW_BASE(512*1)
+  CMD_OPTISW_MOVE = 4609,
+  CMD_OPTISW_MOVE_DONE = 4610
+}
+
+public enum OTDR_CMD {
+  /// <summary>
+  /// 4096 + 256 = 4352, which is 0x1100. Later codes are 0x1101 onward and are given explicitly, so
+  /// they do not depend on member order.
+  /// </summary>
+  CMD_NULL = 4352,				// RFTS_BASE(4096) + OTDR_BASE(256*1)
+  CMD_OTDR_SCAN_RESULT = 4353,		// MEAS _RESULT
+  CMD_OTDR_STATUS = 4354,			// 0x1102
+  CMD_OTDR_LABEL_MSG =  4355,		// 0x1103
+  CMD_OTDR_SCAN = 4356,				// 0x1104
+  CMD_OTDR_OK = 4357,				// 0x1105
+  CMD_OTDR_ERROR = 4358,		     // 0x1106
+  CMD_OTDR_SCAN_STOP = 4359,       // 0x1107  
+  CMD_OTDR_RESULTING = 4360,       // 0x1108
+  CMD_OTRR_SCAN_RESULT_EXTRA = 4361,	 //0x1109 Extra  
+  CMD_OTDR_REMAIN_TIME = 4362,	     // 0x110A
+  CMD_OTDR_CONNECT = 4363,           // 0x110B
+  CMD_OTDR_REALTIME_DISTNACE = 4364, // 0x110C
+  CMD_OTDR_REALTIME_REFERENCE_SAVE = 4365 // 0x110D
+}
+
+/// <summary>
+/// Each subsystem sits in its own 256-code block above RFTS_BASE (4096). OTDR uses offset 256,
+/// OPTISW 512, RFTS_SERVICE 768 and VIEW 1024, which gives 4352, 4608, 4864 and 5120.
+/// </summary>
+public enum RFTS_CMD_BASE {
+  VIEW_BASE = 5120,
+  OTDR_BASE = 4352,
+  OPTISW_BASE = 4608,
+  RFTS_SERVICE = 4864
+}
+
+public enum SERV_CMD {
+  /// <summary>
+  /// RFTS_SERVICE is 4096 + 768 = 4864, which is 0x1300, and the requests follow at +1 and +2.
+  /// </summary>
+  CMD_NULL = 4864,
+  CMD_REQ_CABLE_SCAN = 4865,
+  CMD_SAVE_OTDR_RESULT = 4866
+}
+
+public enum VIEW_CMD {
+  /// <summary>
+  /// 4096 + 1024 = 5120, which is 0x1400. Each later code is set explicitly, one above the one
+  /// before.
+  /// </summary>
+  CMD_NULL = 5120,							            // RFTS_BASE(4096) + VIEW_BASE(256*4)
+  CMD_REQ_SCAN_START_NOTIFY = 5121,				   // 0x1401
+  CMD_REQ_SELECTED_CABLE_SCAN_NOTIFY = 5122,		//0x1402
+  CMD_REQ_SCAN_START = 5123,						// 0x1403 RFTS_VIEW_CMD_SCAN_START
+  CMD_REQ_SELECTED_CABLE_SCAN = 5124,				// 0x1404
+  CMD_REQ_SCAN_STOP_NOFITY = 5125,			     // 0x1405
+  CMD_REQ_SCAN_FORCE_STOP = 5126,					// 0x1406
+  CMD_REQ_AUTO_SCAN_START = 5127,		 		   // 0x1407
+  CMD_REQ_AUTO_SCAN_STOP  = 5128,					   // 0x1408
+  CMD_REQ_FILE_OPEN = 5129,						//0x1409
+  CMD_REQ_CABLE_LIST_INFO = 5130,					// 0x140A
+  CMD_RES_CABLE_LIST_INFO = 5131,					// 0x140B
+  CMD_REQ_CONTROL_DATA_CLEAR = 5132,				// 0x140C
+  CMD_REQ_FILE_SAVE = 5133,						// 0x140D
+  CMD_REQ_REFERENCE_DATA_SAVE_NOTIFY = 5134,		// 0x140E
+  CMD_REQ_REFERENCE_DATA_SAVE = 5135,				// 0x140F
+  CMD_INFO_REFERENCE_DATA = 5136, 				   // 0x1410
+  CMD_SCAN_WAITTING = 5137,      				   // 0x1411
+  CMD_REQ_SCAN_STOP = 5138,						// 0x1412
+  CMD_OTDR_STATE_INFO = 5139,					   // 0x1413
+  CMD_OTDR_STATE_INFO_NOTIFY = 5140,				// 0x1414
+  CMD_REQ_LOAD_SOR_DB = 5141,                  // 0x1415
+  CMD_RES_LOAD_SOR_DB = 5142,					   // 0x1416
+  CMD_REQ_SELECTED_CABLE_MANUAL_SCAN = 5143,		 // 0x1417
+  CMD_NOTIFY_SCHEDULE_CHANGE = 5144,		       // 0x1418
+  CMD_REQ_RFTS_LIST = 5145,						// 0x1419
+  CMD_RES_RFTS_LIST = 5146,						// 0x141A
+  CMD_REQ_OTDR_LIST = 5147,				        // 0x141B
+  CMD_RES_OTDR_LIST = 5148,			            // 0x141C
+  CMD_REQ_OSU_STATUS = 5149,                   // 0x141D
+  CMD_RES_OSU_STATUS = 5150,                   // 0x141E
+  CMD_REQ_OSU_MOVE = 5151,                     // 0x141F
+}
+}

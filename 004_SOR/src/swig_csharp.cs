@@ -1,0 +1,9 @@
+namespace SOR {
+/// <summary>
+/// Declares no members; it only names a type in the SOR namespace.
+/// </summary>
+public class swig_csharp {
+
+}
+
+}
