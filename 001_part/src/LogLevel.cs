@@ -1,0 +1,7 @@
+public enum LogLevel {
+  DEBUG,
+  DBG,
+  INFO,
+  WARNING,
+  ERROR
+}

@@ -1,0 +1,21 @@
+// Stand-in for the native libraries: the pending-exception slot that every SWIG PINVOKE class
+// holds. A native error is set here and the wrapper rethrows it after the call returns.
+using System;
+
+public class PendingExceptionSlot<TModule> {
+  [ThreadStatic] private static Exception pending;
+
+  public static bool Pending {
+    get { return pending != null; }
+  }
+
+  public static void Set(Exception e) {
+    pending = e;
+  }
+
+  public static Exception Retrieve() {
+    Exception e = pending;
+    pending = null;
+    return e;
+  }
+}
