@@ -23,17 +23,16 @@ public class FrameworkTests
         var recorder = new Recorder();
         ui_comp.SetService(Uframe.GetService("test_ui_service"));
         ui_comp.regist_do_callback(recorder);
-        var header = new byte[120];
-        BitConverter.GetBytes(5121).CopyTo(header, 112);
+        var header = new otdrc.NmsmHeader { cmd = 5121, uuid = "u-1" };
         var data = new ByteBuffer();
-        var pin = GCHandle.Alloc(header, GCHandleType.Pinned);
-        data.put_buffer(pin.AddrOfPinnedObject(), (uint)header.Length);
-        pin.Free();
+        data.put_buffer(header.get(), header.size());
 
         Assert.Equal(0, otdrc_comp.Notify(data, "test_ui_service"));
 
         Assert.Equal(5121, recorder.Cmd);
-        Assert.Equal(header, recorder.Data);
+        var sent = new byte[header.size()];
+        Marshal.Copy(header.get(), sent, 0, sent.Length);
+        Assert.Equal(sent, recorder.Data);
     }
 
     [Fact]

@@ -237,6 +237,13 @@ public class otdrc_struct_module {
     return ret;
   }
 
+  public static RftsOtdrScanResultExtra attach_RftsOtdrScanResultExtra(ByteBuffer buffer) {
+    IntPtr cPtr = otdrc_struct_modulePINVOKE.attach_RftsOtdrScanResultExtra(ByteBuffer.getCPtr(buffer));
+    RftsOtdrScanResultExtra ret = (cPtr == IntPtr.Zero) ? null : new RftsOtdrScanResultExtra(cPtr, false);
+    if (otdrc_struct_modulePINVOKE.SWIGPendingException.Pending) throw otdrc_struct_modulePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public static RftsOtdrRemainTime attach_RftsOtdrRemainTime(ByteBuffer buffer) {
     IntPtr cPtr = otdrc_struct_modulePINVOKE.attach_RftsOtdrRemainTime(ByteBuffer.getCPtr(buffer));
     RftsOtdrRemainTime ret = (cPtr == IntPtr.Zero) ? null : new RftsOtdrRemainTime(cPtr, false);

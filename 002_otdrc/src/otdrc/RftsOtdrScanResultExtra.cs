@@ -89,9 +89,8 @@ public class RftsOtdrScanResultExtra : IDisposable {
     return ret;
   }
 
-  public SWIGTYPE_p_void get() {
-    IntPtr cPtr = otdrc_struct_modulePINVOKE.RftsOtdrScanResultExtra_get(swigCPtr);
-    SWIGTYPE_p_void ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_void(cPtr, false);
+  public IntPtr get() {
+    IntPtr ret = otdrc_struct_modulePINVOKE.RftsOtdrScanResultExtra_get(swigCPtr);
     return ret;
   }
 
