@@ -9,6 +9,7 @@ namespace traceViewer
         [STAThread]
         static void Main()
         {
+            new otdr_common_control.Importer().Run();
             Uframe.comp_name = Settings.Default.comp_name;
             Uframe.engine_addr = Settings.Default.engine_addr;
             Uframe.engine_port = Settings.Default.engine_port;
