@@ -27,6 +27,10 @@ public static class NativeBuffer {
     Marshal.FreeHGlobal(p);
   }
 
+  public static void Clear(IntPtr p) {
+    Marshal.WriteInt32(p, LengthAt, 0);
+  }
+
   public static IntPtr Data(IntPtr p) {
     return Marshal.ReadIntPtr(p);
   }

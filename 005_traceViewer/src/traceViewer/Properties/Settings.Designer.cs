@@ -40,5 +40,14 @@ namespace traceViewer.Properties {
                 return ((int)(this["engine_port"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("uta_device.txt")]
+        public string uta_port {
+            get {
+                return ((string)(this["uta_port"]));
+            }
+        }
     }
 }
