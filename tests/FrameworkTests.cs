@@ -2,6 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using Xunit;
 
+// The framework and the panels are process-wide state, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class FrameworkTests
 {
     class Recorder : Callback

@@ -22,6 +22,7 @@ public class OTDRCcompCallback : Callback {
 		// The header is read in place over the message buffer, so changing header fields changes
 		// data itself.
 		header = otdrc.otdrc_struct_module.attach_NmsmHeader(data);
+		otdr_common_control.MsgDispatcher.dict.Invoke(cmd, data);
 		switch (header.cmd){
 		case CMD_RES_REMAIN_TIME:
 			otdrc.RftsOtdrRemainTime remain = otdrc.otdrc_struct_module.attach_RftsOtdrRemainTime(data);
@@ -81,9 +82,18 @@ public class OTDRCcompCallback : Callback {
 
 		case otdrc.define_module.CMD_REQ_FILE_SAVE:
 			Uframe.LOG( LogLevel.DBG, "OTDRC_DO: CMD_REQ_FILE_SAVE " + header.str() ); 
-			// Only logs when a trace is loaded; nothing is written to disk here.
+			// When a trace is shown, its .sor bytes are written to the file the user picks.
 			if(OTDRC.Instance.graph_ctl_ != null && OTDRC.Instance.graph_ctl_.data_.getLength() != 0) {
 				Uframe.LOG( LogLevel.DBG, "OTDRC_DO: File save" ); 
+				SaveFileDialog save_dialog = new SaveFileDialog();
+				save_dialog.Filter = @"sor files (*.sor)|*.sor";
+				save_dialog.Title = @"sor file save";
+				if (save_dialog.ShowDialog() == DialogResult.OK) {
+					ByteBuffer sor_data = OTDRC.Instance.graph_ctl_.data_;
+					byte [] sor_bytes = new byte[sor_data.getLength()];
+					System.Runtime.InteropServices.Marshal.Copy(sor_data.get(), sor_bytes, 0, sor_bytes.Length);
+					File.WriteAllBytes(save_dialog.FileName, sor_bytes);
+				}
 			}
 			break;	
 
@@ -113,7 +123,7 @@ public class OTDRCcompCallback : Callback {
 			otdrc.RftsOtdrScanResult scan_result = otdrc.otdrc_struct_module.attach_RftsOtdrScanResult(data);
 		
 			SORAPI sor_api = new SORAPI();
-            sor_api.get(scan_result.data());
+            sor_api.get(new SWIGTYPE_p_void(scan_result.data(), false));
             if( OTDRC.Instance.scan_progress_ctl_ != null)  {
 				// A finished scan forces the remaining time to zero before the new trace is shown.
 				OTDRC.Instance.scan_progress_ctl_.remain_time(0);

@@ -10,7 +10,7 @@ namespace otdr_common_control
     {
         [Description("End")]
         END_EVENT,
-        [Description("Non Reflective")]
+        [Description("Non-reflective")]
         NON_REF_EVENT,
         [Description("Reflective")]
         REF_EVENT,

@@ -15,7 +15,6 @@ using SourceGrid.Cells.Views;
 using SourceGrid.Cells;
 using SourceGrid.Selection;
 using DevAge.Drawing;
-using DevAge.ComponentModel;
 
 namespace otdr_common_control
 {

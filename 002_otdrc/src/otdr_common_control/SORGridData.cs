@@ -68,16 +68,16 @@ namespace otdr_common_control
             // Types not listed here keep the "-" label.
             switch (nev)
             {
-                case (int)EventNameType.REFLEXIVE_FAULT:
+                case (int)EventNameType.REF_EVENT:
                     evename = "Reflective";
                     break;
-                case (int)EventNameType.NOREFLEXIVE_FAULT:
+                case (int)EventNameType.NON_REF_EVENT:
                     evename = "Non-reflective";
                     break;
-                case (int)EventNameType.FALSE_EVENT:
+                case (int)EventNameType.CLIPPED_EVENT:
                     evename = "Clipped";
                     break;
-                case (int)EventNameType.NEND_SEGMENT:
+                case (int)EventNameType.END_EVENT:
                     evename = "End";
                     break;
             }

@@ -2,10 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOR;
 
 namespace otdr_common_control
 {
+using SOR;
     public class ScanProgressControl : System.Windows.Forms.UserControl
     {
         private ProgressBarEx scan_progressBar;

@@ -3,13 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 
-using SOR;
 using SourceGrid;
 using System.Reflection;
 
 
 namespace otdr_common_control
 {
+using SOR;
 	public partial class TraceView : UserControl
     {
         static int cnt_ = 0;
@@ -58,7 +58,7 @@ namespace otdr_common_control
                 // The date appears only once the scan reports 100 percent.
                 if (sor != null && remain == 100)
                 {
-                    scan_time_label.Text = sor.timestamp_string;
+                    scan_time_label.Text = sor.get_timestamp_string();
                 }
 
                 if (sor == null)
@@ -177,7 +177,7 @@ namespace otdr_common_control
                 otdrEventInfoControl.SetData(sor, true);
                 // A loaded file is a finished scan, so progress shows 100.
                 scanProgressControl.SetData(sor, true, 100);
-                scan_time_label.Text = sor.timestamp_string;
+                scan_time_label.Text = sor.get_timestamp_string();
             }));
         }
 

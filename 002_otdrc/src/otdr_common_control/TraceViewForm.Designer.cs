@@ -28,7 +28,38 @@ namespace otdr_common_control
         /// </summary>
         private void InitializeComponent()
         {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.loadSorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveSorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem});
+            this.menuStrip1.Name = "menuStrip1";
+            // 
+            // fileToolStripMenuItem
+            // 
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.loadSorToolStripMenuItem,
+            this.saveSorToolStripMenuItem});
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Text = "File";
+            // 
+            // loadSorToolStripMenuItem
+            // 
+            this.loadSorToolStripMenuItem.Name = "loadSorToolStripMenuItem";
+            this.loadSorToolStripMenuItem.Text = "Load SOR...";
+            this.loadSorToolStripMenuItem.Click += new System.EventHandler(this.loadSorToolStripMenuItem_Click);
+            // 
+            // saveSorToolStripMenuItem
+            // 
+            this.saveSorToolStripMenuItem.Name = "saveSorToolStripMenuItem";
+            this.saveSorToolStripMenuItem.Text = "Save SOR...";
+            this.saveSorToolStripMenuItem.Click += new System.EventHandler(this.saveSorToolStripMenuItem_Click);
             // 
             // TraceViewForm
             // 
@@ -36,14 +67,24 @@ namespace otdr_common_control
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 262);
             this.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
             this.Name = "TraceViewForm";
             this.Text = "TraceViewForm";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TraceViewForm_FormClosing);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TraceViewForm_MouseDown);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
         #endregion
+
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem loadSorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveSorToolStripMenuItem;
     }
 }

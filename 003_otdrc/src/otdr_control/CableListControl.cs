@@ -8,7 +8,6 @@ using System.Reflection;
 using otdrc;
 using DevAge.Drawing;
 using SourceGrid;
-using SourceGrid.Cells.Controllers;
 using SourceGrid.Cells.Editors;
 using SourceGrid.Cells.Views;
 

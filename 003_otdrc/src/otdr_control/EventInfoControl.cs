@@ -8,8 +8,6 @@ using SourceGrid;
 using SourceGrid.Cells;
 using SourceGrid.Cells.Editors;
 using SourceGrid.Cells.Views;
-using SourceGrid.Conditions;
-using csharp_udk;
 using NPlot;
 using Cell = SourceGrid.Cells.Cell;
 

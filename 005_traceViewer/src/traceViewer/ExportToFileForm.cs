@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Linq;
@@ -452,7 +451,7 @@ namespace traceViewer
 
 
                             // The device save time is kept unchanged as the SOR timestamp.
-                            sorapi.timestamp = (uint)item.SaveTime;
+                            sorapi.set_timestamp((uint)item.SaveTime);
 
                             DateTime curDatetime = TimeConverter.UnixTimeStampToDateTime(item.SaveTime);
                             // The name matches what TimeConverter shows, except that a zero time
@@ -460,7 +459,7 @@ namespace traceViewer
                             // same second get the same name.
                             string filename = string.Format("{0:yyyyMMdd_HHmmss}.sor", curDatetime);
 
-                            sorapi.save(folder + "\\\\" + filename, sorapi.make_rawdata());
+                            sorapi.save(System.IO.Path.Combine(folder, filename), sorapi.make_rawdata());
                             sorapi.Dispose();
                             sorapi = null;
 

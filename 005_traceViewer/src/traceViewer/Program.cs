@@ -6,6 +6,14 @@ namespace traceViewer
 {
     static class Program
     {
+        public const string OtdrcService = "otdrc_service";
+        public const string UiService = "ui_service";
+
+        /// <summary>
+        /// Held for the program's life: a collected Callback would disconnect itself from the component.
+        /// </summary>
+        static OTDRCcompCallback otdrc_callback_ = new OTDRCcompCallback();
+
         [STAThread]
         static void Main()
         {
@@ -15,8 +23,9 @@ namespace traceViewer
             Uframe.engine_port = Settings.Default.engine_port;
             if (Uframe.Start() != 0)
                 Uframe.LOG(LogLevel.WARNING, "RFTS offline: no engine at " + Uframe.engine_addr + ":" + Uframe.engine_port);
-            otdrc_comp.SetService(Uframe.GetService("otdrc_service"));
-            ui_comp.SetService(Uframe.GetService("ui_service"));
+            otdrc_comp.SetService(Uframe.GetService(OtdrcService));
+            otdrc_comp.regist_do_callback(otdrc_callback_);
+            ui_comp.SetService(Uframe.GetService(UiService));
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace otdr_common_control
+{
+    /// <summary>
+    /// Edits the events of the current trace: OK writes the rows back and shows the trace again; Cancel changes nothing.
+    /// </summary>
+    public partial class SorEditFrm : Form
+    {
+        private SOR.SORAPI sor_;
+        private BindingList<SORGridData> rows_ = new BindingList<SORGridData>();
+
+        public SorEditFrm()
+        {
+            InitializeComponent();
+        }
+
+        private void SorEditFrm_Load(object sender, EventArgs e)
+        {
+            sor_ = TraceViewForm.GetData();
+            if (sor_ != null)
+            {
+                for (int i = 1; i <= sor_.event_cnt(); i++)
+                {
+                    rows_.Add(SORGridData.GetSORData(i, sor_));
+                }
+            }
+
+            var types = new List<CommentComboboxItem>();
+            foreach (EventNameType type in Enum.GetValues(typeof(EventNameType)))
+            {
+                types.Add(new CommentComboboxItem { Text = type.ToDescription(), Value = type });
+            }
+            column_event.DataSource = types;
+            column_event.DisplayMember = "Text";
+            column_event.ValueMember = "Text";
+
+            grid_event.DataSource = rows_;
+        }
+
+        private void button_ok_Click(object sender, EventArgs e)
+        {
+            grid_event.EndEdit();
+            if (sor_ != null)
+            {
+                while (sor_.del_event())
+                {
+                }
+                foreach (SORGridData row in rows_)
+                {
+                    sor_.add_event(row.GetEventType());
+                }
+                TraceViewForm.SetData(sor_, true, 100);
+            }
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}
