@@ -4,7 +4,7 @@ using otdr_common_control.Msg;
 using otdrc;
 using Xunit;
 
-public class MsgRequestTests
+public class MsgRequestTests : IDisposable
 {
     // Plays the relay service in this process: answers each request, a moment later as a server would, first with
     // another request's uuid, then with its own.
@@ -46,6 +46,11 @@ public class MsgRequestTests
         otdrc_comp.regist_do_callback(otdrc_callback);
         ui_comp.SetService(Uframe.GetService("relay_compservice"));
         ui_comp.regist_do_callback(relay);
+    }
+
+    public void Dispose()
+    {
+        ui_comp.regist_do_callback(null);
     }
 
     [Fact]
