@@ -51,6 +51,7 @@ public class MsgRequestTests : IDisposable
     public void Dispose()
     {
         ui_comp.regist_do_callback(null);
+        ui_comp.SetService(Uframe.GetService("ui_service"));
     }
 
     [Fact]
