@@ -1,6 +1,7 @@
 // Stand-in for DevComponents DotNetBar (no registry serves it): its grid and progress bar as the
 // standard WinForms controls they extend, and a toast that shows a short message over a control.
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar {
@@ -37,7 +38,23 @@ namespace DevComponents.DotNetBar {
 }
 
 namespace DevComponents.DotNetBar.Controls {
-  public class DataGridViewX : DataGridView { }
+  public class DataGridViewX : DataGridView {
+    // Mono's grid makes the ctrl-clicked row current, which leaves it the only one selected, and then
+    // toggles it off; the rows selected before stay selected and the clicked one toggles, as a
+    // ctrl-click does.
+    protected override void OnMouseDown(MouseEventArgs e) {
+      int row = HitTest(e.X, e.Y).RowIndex;
+      if ((ModifierKeys & Keys.Control) == 0 || SelectionMode != DataGridViewSelectionMode.FullRowSelect || row < 0) {
+        base.OnMouseDown(e);
+        return;
+      }
+      var selected = SelectedRows.Cast<DataGridViewRow>().ToList();
+      bool was = Rows[row].Selected;
+      base.OnMouseDown(e);
+      selected.ForEach(r => r.Selected = true);
+      Rows[row].Selected = !was;
+    }
+  }
 
   // The standard bar, square already.
   public class ProgressBarX : ProgressBar {
