@@ -10,12 +10,17 @@ public class MsgRequestTests
     // another request's uuid, then with its own.
     class Relay : Callback
     {
-        public bool Answer = true;
+        public bool Answer = true, AtOnce;
 
         public override void Do(int cmd, ByteBuffer data, ucsString svc_name)
         {
             string uuid = otdrc_struct_module.attach_NmsmHeader(data).uuid;
             if (!Answer) return;
+            if (AtOnce)
+            {
+                Reply(uuid, 3);
+                return;
+            }
             System.Threading.ThreadPool.QueueUserWorkItem(_ =>
             {
                 System.Threading.Thread.Sleep(200);
@@ -54,6 +59,14 @@ public class MsgRequestTests
         ByteBuffer reply = GetCableListInfo.SyncRequest(1);
 
         Assert.Equal(3, otdrc_struct_module.attach_RftsViewCableList(reply).cnt);
+    }
+
+    [Fact]
+    public void ReplyBeforeTheRequesterWaitsIsKept()
+    {
+        relay.AtOnce = true;
+
+        Assert.Equal(3, otdrc_struct_module.attach_RftsViewCableList(GetCableListInfo.SyncRequest(1)).cnt);
     }
 
     [Fact]

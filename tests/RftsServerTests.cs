@@ -11,8 +11,8 @@ using Xunit;
 
 public class RftsServerTests : IDisposable
 {
-    // The otdrc component's callback as the program joins it: every message is handed to MsgDispatcher too.
-    class Received : Callback
+    // The otdrc component's callback as the program joins it, keeping a copy of each message.
+    class Received : OTDRCcompCallback
     {
         public readonly BlockingCollection<ByteBuffer> Messages = new BlockingCollection<ByteBuffer>();
 
@@ -21,7 +21,7 @@ public class RftsServerTests : IDisposable
             var copy = new ByteBuffer();
             copy.put_buffer(data.get(), data.size());
             Messages.Add(copy);
-            MsgDispatcher.dict.Invoke(cmd, data);
+            base.Do(cmd, data, svc_name);
         }
     }
 
@@ -41,6 +41,8 @@ public class RftsServerTests : IDisposable
         engine = new Engine(new RftsServer(CableLine.Load(file), 0.01));
         Uframe.engine_addr = "127.0.0.1";
         Uframe.engine_port = engine.Start(0);
+        // The requests to relay_compservice go to the engine, not to a service another test left ui_comp on.
+        ui_comp.SetService(Uframe.GetService("test_ui_service"));
         Assert.Equal(0, Uframe.Start());
         otdrc_comp.SetService(Uframe.GetService("test_otdrc_service"));
         otdrc_comp.regist_do_callback(received);

@@ -69,6 +69,9 @@ public class OTDRCcompCallback : Callback {
             if (OTDRC.Instance.graph_ctl_ != null) {
                 OTDRC.Instance.graph_ctl_.ScanResultProc(sorapi_);
             }
+            if (OTDRC.Instance.graph_sor_info_ctl_ != null) {
+                OTDRC.Instance.graph_sor_info_ctl_.ScanResultProc(sorapi_);
+            }
             if (OTDRC.Instance.event_info_ctl_ != null) {
                 // The grid is cleared before filling so events from an earlier trace do not
                 // remain.

@@ -147,6 +147,12 @@ namespace otdr_common_control
             {
                 return new ByteBuffer();
             }
+            // Removed by the waiter, not by SetData, so a reply that comes before GetData still finds its
+            // entry; a late duplicate reply is rejected and SetData returns false.
+            finally
+            {
+                lock (lockObject) cond_.Remove(uuid);
+            }
         }
 
         public bool SetData(ByteBuffer data)
@@ -161,9 +167,6 @@ namespace otdr_common_control
                     var tmp = new ByteBuffer();
                     tmp.put_buffer(data.get(), data.size());
                     cond_[header.uuid].SetData(tmp);
-                    // Removed at once, so a late duplicate reply is rejected and SetData returns
-                    // false.
-                    cond_.Remove(header.uuid);
                     return true;
                 }
             }

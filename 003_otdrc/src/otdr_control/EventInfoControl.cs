@@ -116,8 +116,9 @@ namespace otdr_control
                                 
                 event_grid.AutoSizeCells();
 
-                // Subscribed here so the handler is attached only once, along with the rest of the
-                // setup.
+                // InitEventGrid runs again for every trace shown, so the handler is removed before
+                // it is added. This keeps it attached exactly once.
+                event_grid.Selection.SelectionChanged -= new SourceGrid.RangeRegionChangedEventHandler(EventInfoGrid_SelectionChanged);
                 event_grid.Selection.SelectionChanged += new SourceGrid.RangeRegionChangedEventHandler(EventInfoGrid_SelectionChanged);
             }));
         }
