@@ -785,7 +785,7 @@ namespace otdr_common_control
             {
                 try
                 {
-                    SOR.SORAPI sor = (SOR.SORAPI)(chart1.Series[chart1.Series.Count-1].Tag);
+                    SOR.SORAPI sor = (SOR.SORAPI)(GetLastDataSeries().Tag);
                     sor.save(dlg.FileName, sor.make_rawdata());
                 }
                 catch (Exception ex)

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -29,14 +28,11 @@ namespace otdr_common_control
                 }
             }
 
-            var types = new List<CommentComboboxItem>();
+            // Plain items: Mono's combo editor opens on the cell's value only when the column has no DataSource.
             foreach (EventNameType type in Enum.GetValues(typeof(EventNameType)))
             {
-                types.Add(new CommentComboboxItem { Text = type.ToDescription(), Value = type });
+                column_event.Items.Add(type.ToDescription());
             }
-            column_event.DataSource = types;
-            column_event.DisplayMember = "Text";
-            column_event.ValueMember = "Text";
 
             grid_event.DataSource = rows_;
         }

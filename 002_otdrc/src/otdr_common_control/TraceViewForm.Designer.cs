@@ -40,6 +40,8 @@ namespace otdr_common_control
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem});
             this.menuStrip1.Name = "menuStrip1";
+            // Its items merge into the MDI parent's menu; shown, the empty strip would cover the chart's tool buttons.
+            this.menuStrip1.Visible = false;
             // 
             // fileToolStripMenuItem
             // 
