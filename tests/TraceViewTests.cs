@@ -56,6 +56,8 @@ public class TraceViewTests : IDisposable
     // button; any other modal window is closed and named in the list returned, so a failing handler fails the test, not hangs it.
     internal static List<string> Answer(string path, Action handler)
     {
+        // Mono's file dialog opens in the last folder it saw, else in the desktop folder, which a test machine may lack.
+        Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Path.GetTempPath());
         var messages = new List<string>();
         var timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
@@ -67,7 +69,7 @@ public class TraceViewTests : IDisposable
                 {
                     All(dialog).OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                     path = null;
-                    ok.PerformClick();
+                    ok.BeginInvoke((Action)ok.PerformClick);
                     continue;
                 }
                 messages.Add(dialog.GetType().Name + " " + dialog.Text);
