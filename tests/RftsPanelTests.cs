@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -91,8 +92,8 @@ public class RftsPanelTests : IDisposable
         Assert.Equal(new[] { "0", "4", null, "60", "0", "1625", "30", "0", "0" }, Column(Find<SourceGrid.Grid>("cable_info_grid"), 1));
     }
 
-    [Fact]
-    public void ScanResultFillsGraphInfoAndEvents()
+    // A scan result carrying a built trace; gives the trace's .sor bytes.
+    static byte[] DeliverScanResult()
     {
         byte[] sor = Trace.Build(new CableLine { Name = "T", RangeKm = 6, Pulse = 10, Wave = 1550, SlopeWave = 1550, AvgSeconds = 2,
             Index = 1.468, Slope = 0.2, Events = {
@@ -102,18 +103,46 @@ public class RftsPanelTests : IDisposable
         Marshal.Copy(sor, 0, result.data(), sor.Length);
         result.header.cmd = 4353;
         result.header.len = result.length();
-
         Deliver(result.get(), result.size());
+        return sor;
+    }
 
+    // The .sor bytes the graph holds.
+    static byte[] Shown()
+    {
         ByteBuffer shown = OTDRC.Instance.graph_ctl_.data_;
         var bytes = new byte[shown.getLength()];
         Marshal.Copy(shown.get(), bytes, 0, bytes.Length);
-        Assert.Equal(sor, bytes);
+        return bytes;
+    }
+
+    [Fact]
+    public void ScanResultFillsGraphInfoAndEvents()
+    {
+        byte[] sor = DeliverScanResult();
+
+        Assert.Equal(sor, Shown());
         var info = Find<SourceGrid.Grid>("info_grid");
         Assert.Equal(new[] { "1550", "10", "6.000" }, Column(info, 1).Take(3));
         Assert.Equal("2", Column(info, 1)[7]);
         var events = Find<SourceGrid.Grid>("event_grid");
         Assert.Equal(new[] { "1.200", "4.100" }, Column(events, 3).Take(2));
+    }
+
+    [Fact]
+    public void SaveWritesTheShownTraceAndOpenShowsItAgain()
+    {
+        byte[] sor = DeliverScanResult();
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".sor");
+
+        Assert.Empty(TraceViewTests.Answer(file, () => Command(define_module.CMD_REQ_FILE_SAVE, 1)));
+        Assert.Equal(sor, File.ReadAllBytes(file));
+        Command(5132, 1); // graph clear
+        Assert.Equal(0u, OTDRC.Instance.graph_ctl_.data_.getLength());
+        Assert.Empty(TraceViewTests.Answer(file, () => Command(define_module.CMD_REQ_FILE_OPEN, 1)));
+        File.Delete(file);
+
+        Assert.Equal(sor, Shown());
     }
 
     [Fact]
@@ -140,12 +169,15 @@ public class RftsPanelTests : IDisposable
         try
         {
             var stream = engine.AcceptTcpClient().GetStream();
+            // Each message is kept for the test's life: the structs attached to it read it in place.
+            var kept = new System.Collections.Generic.List<ByteBuffer>();
             Func<int, ByteBuffer> sent = cmd =>
             {
                 Frame f;
                 while ((f = Frame.Read(stream)).Kind != Frame.Message || Frame.Command(f.Data) != cmd) { }
                 Assert.Equal("", f.Service);
-                return new ByteBuffer(NativeBuffer.FromBytes(f.Data), true);
+                kept.Add(new ByteBuffer(NativeBuffer.FromBytes(f.Data), true));
+                return kept[kept.Count - 1];
             };
             Find<ComboBox>("range_comboBox").SelectedItem = "30";
             Find<ComboBox>("pulse_width_comboBox").SelectedItem = "300";
@@ -167,6 +199,7 @@ public class RftsPanelTests : IDisposable
 
             RftsViewSelectedScan selected = otdrc_struct_module.attach_RftsViewSelectedScan(sent(5124));
             Assert.Equal(new[] { 4, 12 }, new[] { selected.header.rfts_id, selected.cablelineid });
+            GC.KeepAlive(kept);
         }
         finally
         {

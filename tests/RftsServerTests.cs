@@ -56,9 +56,13 @@ public class RftsServerTests : IDisposable
         File.Delete(file);
     }
 
+    // Each message taken is kept for the test's life: the structs attached to it read it in place.
+    readonly List<ByteBuffer> taken = new List<ByteBuffer>();
+
     ByteBuffer Next()
     {
         Assert.True(received.Messages.TryTake(out ByteBuffer data, 5000));
+        taken.Add(data);
         return data;
     }
 

@@ -92,10 +92,9 @@ public class OTDRCcompCallback : Callback {
 				save_dialog.Filter = @"sor files (*.sor)|*.sor";
 				save_dialog.Title = @"sor file save";
 				if (save_dialog.ShowDialog() == DialogResult.OK) {
-					ByteBuffer sor_data = OTDRC.Instance.graph_ctl_.data_;
-					byte [] sor_bytes = new byte[sor_data.getLength()];
-					System.Runtime.InteropServices.Marshal.Copy(sor_data.get(), sor_bytes, 0, sor_bytes.Length);
-					File.WriteAllBytes(save_dialog.FileName, sor_bytes);
+					using (SOR.SORAPI sor_file = new SOR.SORAPI()) {
+						sor_file.save(save_dialog.FileName, OTDRC.Instance.graph_ctl_.data_);
+					}
 				}
 			}
 			break;	
