@@ -15,8 +15,7 @@ public class FrameworkTests
         public override void Do(int cmd, ByteBuffer arg1, ucsString svc_name)
         {
             Cmd = cmd;
-            Data = new byte[arg1.size()];
-            Marshal.Copy(arg1.get(), Data, 0, Data.Length);
+            Data = SorTests.Bytes(arg1);
         }
     }
 

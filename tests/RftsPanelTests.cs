@@ -108,13 +108,7 @@ public class RftsPanelTests : IDisposable
     }
 
     // The .sor bytes the graph holds.
-    static byte[] Shown()
-    {
-        ByteBuffer shown = OTDRC.Instance.graph_ctl_.data_;
-        var bytes = new byte[shown.getLength()];
-        Marshal.Copy(shown.get(), bytes, 0, bytes.Length);
-        return bytes;
-    }
+    static byte[] Shown() => SorTests.Bytes(OTDRC.Instance.graph_ctl_.data_);
 
     [Fact]
     public void ScanResultFillsGraphInfoAndEvents()

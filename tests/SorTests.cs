@@ -6,7 +6,7 @@ using Xunit;
 
 public class SorTests
 {
-    static byte[] Bytes(ByteBuffer buf)
+    internal static byte[] Bytes(ByteBuffer buf)
     {
         var bytes = new byte[buf.size()];
         Marshal.Copy(buf.get(), bytes, 0, bytes.Length);

@@ -3,7 +3,6 @@
 // fibre falling to the noise floor), with a KeyEvents entry for each event in range.
 using System;
 using System.Linq;
-using System.Runtime.InteropServices;
 
 namespace rfts_server {
 
@@ -51,11 +50,8 @@ public static class Trace {
     sor.end_to_end_start(end);
     sor.end_to_end_loss(slope * end / 1000 + events.Where(e => e.Distance < end).Sum(e => e.Loss));
 
-    using (ByteBuffer raw = sor.make_rawdata()) {
-      var bytes = new byte[raw.size()];
-      Marshal.Copy(raw.get(), bytes, 0, bytes.Length);
-      return bytes;
-    }
+    using (ByteBuffer raw = sor.make_rawdata())
+      return NativeBuffer.ToBytes(ByteBuffer.getCPtr(raw).Handle);
   }
 }
 
