@@ -18,4 +18,14 @@ public class PendingExceptionSlot<TModule> {
     pending = null;
     return e;
   }
+
+  // Runs a native call: an error becomes the pending exception, which the wrapper rethrows, and the call answers default.
+  public static R Run<R>(Func<R> call) {
+    try {
+      return call();
+    } catch (Exception e) {
+      Set(e);
+      return default(R);
+    }
+  }
 }

@@ -129,23 +129,10 @@ public class cs_uta_driverPINVOKE {
   public class SWIGPendingException : PendingExceptionSlot<cs_uta_driverPINVOKE> { }
 
   static readonly TextWriter Logger = Console.Error;
-  static readonly IntPtr logger = New(Logger);
+  static readonly IntPtr logger = SorObject.New(Logger);
 
-  static IntPtr New(object o) { return GCHandle.ToIntPtr(GCHandle.Alloc(o)); }
-  static T Of<T>(HandleRef h) { return (T)GCHandle.FromIntPtr(h.Handle).Target; }
-  static void Free(HandleRef h) { GCHandle.FromIntPtr(h.Handle).Free(); }
-  static UtaDriver Api(HandleRef h) { return Of<UtaDriver>(h); }
-  static UtaPort Port(HandleRef h) { return Of<UtaPort>(h); }
-
-  // A native exception becomes the pending exception, which the wrapper rethrows.
-  static T Pend<T>(Func<T> call) {
-    try {
-      return call();
-    } catch (Exception e) {
-      SWIGPendingException.Set(e);
-      return default(T);
-    }
-  }
+  static UtaDriver Api(HandleRef h) { return SorObject.Of<UtaDriver>(h); }
+  static UtaPort Port(HandleRef h) { return SorObject.Of<UtaPort>(h); }
 
   // The *Base calls throw nothing: a failure (logged by Ask) answers failed.
   static T Quiet<T>(Func<T> call, T failed) {
@@ -156,9 +143,9 @@ public class cs_uta_driverPINVOKE {
     }
   }
 
-  static int Int(HandleRef self, UtaCmd cmd, int id) { return Pend(() => int.Parse(Api(self).Ask(cmd, id))); }
-  static double Real(HandleRef self, UtaCmd cmd, int id) { return Pend(() => UtaDevice.Number(Api(self).Ask(cmd, id))); }
-  static string Text(HandleRef self, UtaCmd cmd) { return Pend(() => Api(self).Ask(cmd, 0)); }
+  static int Int(HandleRef self, UtaCmd cmd, int id) { return SWIGPendingException.Run(() => int.Parse(Api(self).Ask(cmd, id))); }
+  static double Real(HandleRef self, UtaCmd cmd, int id) { return SWIGPendingException.Run(() => UtaDevice.Number(Api(self).Ask(cmd, id))); }
+  static string Text(HandleRef self, UtaCmd cmd) { return SWIGPendingException.Run(() => Api(self).Ask(cmd, 0)); }
   static IntPtr Item(HandleRef list, int index, int size) { return NativeBuffer.Data(list.Handle) + index * size; }
   static void PutInt(byte[] entry, int at, string value) { BitConverter.GetBytes(int.Parse(value)).CopyTo(entry, at); }
 
@@ -166,8 +153,8 @@ public class cs_uta_driverPINVOKE {
   public static IntPtr get_logger() { return logger; }
   public static IntPtr get_interface(HandleRef port) { return port.Handle; }
 
-  public static IntPtr new_serial_if(string com_name) { return New(new UtaPort(com_name)); }
-  public static void delete_serial_if(HandleRef self) { Free(self); }
+  public static IntPtr new_serial_if(string com_name) { return SorObject.New(new UtaPort(com_name)); }
+  public static void delete_serial_if(HandleRef self) { SorObject.Delete(self); }
   public static int serial_if_initialize(HandleRef self) { return Port(self).Initialize(); }
   public static void serial_if_close(HandleRef self) { Port(self).Device = null; }
   public static void serial_if_write(HandleRef self, string data, uint size) { Port(self).Write(data.Substring(0, (int)size)); }
@@ -175,7 +162,7 @@ public class cs_uta_driverPINVOKE {
 
   public static void serial_if_read_complete(HandleRef self, HandleRef func) {
     if (func.Handle == IntPtr.Zero) SWIGPendingException.Set(new ArgumentNullException("func"));
-    else Port(self).Read = Of<Action<string, uint>>(func);
+    else Port(self).Read = SorObject.Of<Action<string, uint>>(func);
   }
 
   public static IntPtr new_UsbUta100Api(HandleRef l, HandleRef if_) {
@@ -183,12 +170,12 @@ public class cs_uta_driverPINVOKE {
       SWIGPendingException.Set(new ArgumentNullException(l.Handle == IntPtr.Zero ? "l" : "if_"));
       return IntPtr.Zero;
     }
-    return New(new UtaDriver(Of<TextWriter>(l), Port(if_)));
+    return SorObject.New(new UtaDriver(SorObject.Of<TextWriter>(l), Port(if_)));
   }
 
   public static void delete_UsbUta100Api(HandleRef self) {
     Api(self).Delete();
-    Free(self);
+    SorObject.Delete(self);
   }
 
   public static void UsbUta100Api_DumpPacketBase(HandleRef self, int level, string buff, int nLen) { Api(self).Dump(level, buff, nLen); }
@@ -220,18 +207,18 @@ public class cs_uta_driverPINVOKE {
 
   public static int UsbUta100Api_request_list_data(HandleRef self) {
     UtaDriver api = Api(self);
-    return Pend(() => api.Request(api.Files, 4, UtaCmd.LIST, 0, (e, s) => PutInt(e, 0, s)));
+    return SWIGPendingException.Run(() => api.Request(api.Files, 4, UtaCmd.LIST, 0, (e, s) => PutInt(e, 0, s)));
   }
 
   public static int UsbUta100Api_request_raw_data(HandleRef self, int id) {
     UtaDriver api = Api(self);
-    return Pend(() => api.Request(api.Raw, 2, UtaCmd.RAW, id, (e, s) => BitConverter.GetBytes(ushort.Parse(s)).CopyTo(e, 0)));
+    return SWIGPendingException.Run(() => api.Request(api.Raw, 2, UtaCmd.RAW, id, (e, s) => BitConverter.GetBytes(ushort.Parse(s)).CopyTo(e, 0)));
   }
 
   // An event travels as type:ev_start:ev_end:distance:loss.
   public static int UsbUta100Api_request_event_data(HandleRef self, int id) {
     UtaDriver api = Api(self);
-    return Pend(() => api.Request(api.Events, UtaDriver.EventSize, UtaCmd.EVENTS, id, (e, s) => {
+    return SWIGPendingException.Run(() => api.Request(api.Events, UtaDriver.EventSize, UtaCmd.EVENTS, id, (e, s) => {
       string[] f = s.Split(':');
       for (int i = 0; i < 4; i++) PutInt(e, 4 * i, f[i + 1]);
       e[16] = (byte)f[0][0];

@@ -15,16 +15,6 @@ public class swig_csharpPINVOKE {
   static SorEvent E(HandleRef h) { return SorObject.Of<SorEvent>(h); }
   static SorLink L(HandleRef h) { return SorObject.Of<SorLink>(h); }
 
-  // A native error becomes the pending exception that the wrapper rethrows.
-  static R Run<R>(Func<R> f) {
-    try {
-      return f();
-    } catch (Exception e) {
-      SWIGPendingException.Set(e);
-      return default(R);
-    }
-  }
-
   static byte[] Bytes(HandleRef buf) {
     if (buf.Handle == IntPtr.Zero) throw new ArgumentNullException("buf", "ByteBuffer & type is null");
     return NativeBuffer.ToBytes(buf.Handle);
@@ -73,29 +63,29 @@ public class swig_csharpPINVOKE {
   public static void SORAPI_optical_return_loss__SWIG_0(HandleRef s, double v) => T(s).Orl = v;
   public static double SORAPI_optical_return_loss__SWIG_1(HandleRef s) => T(s).Orl;
   public static double SORAPI_front_panel_distance(HandleRef s) => T(s).FrontPanel;
-  public static int SORAPI_put_extra_info(HandleRef s, string key, string val) => Run(() => { T(s).Extra[key] = val ?? ""; return 0; });
-  public static string SORAPI_get_extra_info(HandleRef s, string key) => Run(() => T(s).Extra.TryGetValue(key, out string v) ? v : "");
+  public static int SORAPI_put_extra_info(HandleRef s, string key, string val) => SWIGPendingException.Run(() => { T(s).Extra[key] = val ?? ""; return 0; });
+  public static string SORAPI_get_extra_info(HandleRef s, string key) => SWIGPendingException.Run(() => T(s).Extra.TryGetValue(key, out string v) ? v : "");
   public static void SORAPI_EVENT_TYPE_CMD_set(HandleRef s, int v) => T(s).EventTypeCmd = v;
   public static int SORAPI_EVENT_TYPE_CMD_get(HandleRef s) => T(s).EventTypeCmd;
 
   public static int SORAPI_event_cnt(HandleRef s) => T(s).Events.Count;
-  public static bool SORAPI_add_event(HandleRef s, HandleRef ev) => Run(() => { T(s).Events.Add(E(ev).Clone()); return true; });
+  public static bool SORAPI_add_event(HandleRef s, HandleRef ev) => SWIGPendingException.Run(() => { T(s).Events.Add(E(ev).Clone()); return true; });
   public static bool SORAPI_del_event(HandleRef s) => Drop(T(s).Events);
   public static IntPtr SORAPI_get_event(HandleRef s, int idx) => SorObject.Copy(T(s).Events.ElementAtOrDefault(idx), e => e.Clone());
   public static int SORAPI_link_cnt(HandleRef s) => T(s).Links.Count;
-  public static bool SORAPI_add_link(HandleRef s, HandleRef li) => Run(() => { T(s).Links.Add(L(li).Clone()); return true; });
+  public static bool SORAPI_add_link(HandleRef s, HandleRef li) => SWIGPendingException.Run(() => { T(s).Links.Add(L(li).Clone()); return true; });
   public static bool SORAPI_del_link(HandleRef s) => Drop(T(s).Links);
   public static IntPtr SORAPI_get_link(HandleRef s, int idx) => SorObject.Copy(T(s).Links.ElementAtOrDefault(idx), l => l.Clone());
 
   // The link whose comment is the node id is copied into p.
-  public static bool SORAPI_find_link(HandleRef s, string nodeid, HandleRef p) => Run(() => {
+  public static bool SORAPI_find_link(HandleRef s, string nodeid, HandleRef p) => SWIGPendingException.Run(() => {
     var link = T(s).Links.FirstOrDefault(l => l.Comment == nodeid);
     if (link != null) SorObject.Set(p, link.Clone());
     return link != null;
   });
 
   public static IntPtr SORAPI_make_rawdata(HandleRef s) => NativeBuffer.FromBytes(SorFile.Write(T(s)));
-  public static bool SORAPI_load_rawdata__SWIG_0(HandleRef s, HandleRef buf) => Run(() => SorTrace.Swap(s, SorFile.Read(Bytes(buf))) != null);
+  public static bool SORAPI_load_rawdata__SWIG_0(HandleRef s, HandleRef buf) => SWIGPendingException.Run(() => SorTrace.Swap(s, SorFile.Read(Bytes(buf))) != null);
 
   public static bool SORAPI_load_rawdata__SWIG_1(HandleRef s, IntPtr data, int len) {
     var bytes = new byte[len];
@@ -103,8 +93,8 @@ public class swig_csharpPINVOKE {
     return SorTrace.Swap(s, SorFile.Read(bytes)) != null;
   }
 
-  public static bool SORAPI_save(HandleRef s, string file_name, HandleRef buf) => Run(() => { File.WriteAllBytes(file_name, Bytes(buf)); return true; });
-  public static IntPtr SORAPI_load(HandleRef s, string file_name) => Run(() => NativeBuffer.FromBytes(File.ReadAllBytes(file_name)));
+  public static bool SORAPI_save(HandleRef s, string file_name, HandleRef buf) => SWIGPendingException.Run(() => { File.WriteAllBytes(file_name, Bytes(buf)); return true; });
+  public static IntPtr SORAPI_load(HandleRef s, string file_name) => SWIGPendingException.Run(() => NativeBuffer.FromBytes(File.ReadAllBytes(file_name)));
 
   public static IntPtr new_EventType() => SorObject.New(new SorEvent());
   public static void delete_EventType(HandleRef e) => SorObject.Delete(e);
