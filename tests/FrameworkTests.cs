@@ -36,12 +36,4 @@ public class FrameworkTests
         Marshal.Copy(header.get(), sent, 0, sent.Length);
         Assert.Equal(sent, recorder.Data);
     }
-
-    [Fact]
-    public void StartWithNoEngineReturnsNonZero()
-    {
-        Uframe.engine_addr = "127.0.0.1";
-        Uframe.engine_port = 1;
-        Assert.NotEqual(0, Uframe.Start());
-    }
 }

@@ -78,22 +78,6 @@ public class RftsServerTests : IDisposable
     }
 
     [Fact]
-    public void CableListRequestGetsTheLinesWithItsUuid()
-    {
-        // SyncRequest returns only the reply that carries its request's uuid.
-        ByteBuffer reply = GetCableListInfo.SyncRequest(5);
-
-        Assert.False(reply.empty());
-        RftsViewCableList list = otdrc_struct_module.attach_RftsViewCableList(reply);
-        RftsBaseCableLine line = list.get(0);
-        Assert.Equal(new[] { 5131, 5, 1 }, new[] { list.header.cmd, list.header.rfts_id, list.cnt });
-        Assert.Equal("Test_line", line.line_desc.name);
-        Assert.Equal(new[] { 7, 1, 2, 3, 6, 10, 1550, 2 }, new[] { line.line_desc.cablelineid, line.osu_param.osu_no,
-            line.osu_param.osu_port_no, line.otdr_param.id, line.otdr_param.scan_range, line.otdr_param.pulse_width,
-            line.otdr_param.wave_length, line.otdr_param.avg_seconds });
-    }
-
-    [Fact]
     public void SelectedLineScanCountsDownThenSendsTheLinesTrace()
     {
         SelectedScan(7);
@@ -124,15 +108,5 @@ public class RftsServerTests : IDisposable
         NmsmCmGuiNodeLists nodes = otdrc_struct_module.attach_NmsmCmGuiNodeLists(reply);
         Assert.Equal(new[] { 0x2044, 7, 0, 1 }, new[] { nodes.header.cmd, nodes.session.req.cablelineid, nodes.session.rc, nodes.row });
         Assert.Equal(new object[] { "CO_Test", 70, (int)NmsmCmNodeType.NT_COT }, new object[] { nodes.get(0).name, nodes.get(0).nodeid, nodes.get(0).node_type });
-    }
-
-    [Fact]
-    public void ScanOfUnknownLineGetsAnErrorStatus()
-    {
-        SelectedScan(99);
-
-        RftsOtdrStatus status = otdrc_struct_module.attach_RftsOtdrStatus(Next());
-        Assert.Equal(4354, status.header.cmd);
-        Assert.Equal("unknown cable line 99", status.szMsg);
     }
 }

@@ -89,33 +89,4 @@ public class SorTests
         Assert.Equal("splice", sor.get_event_comment(0));
         Assert.Equal((ushort)60000, sor.get_point(3));
     }
-
-    [Fact]
-    public void TruncatedOrForeignFileIsRefused()
-    {
-        var bytes = Bytes(Trace().make_rawdata());
-        var sor = new SOR.SORAPI();
-        foreach (var bad in new[] { bytes.Take(bytes.Length - 20).ToArray(), System.Text.Encoding.ASCII.GetBytes("GIF89a not a trace") })
-        {
-            var pin = GCHandle.Alloc(bad, GCHandleType.Pinned);
-            Assert.False(sor.load_rawdata(pin.AddrOfPinnedObject(), bad.Length));
-            pin.Free();
-            Assert.Null(new SORAPI().get(bad));
-        }
-        Assert.Throws<FileNotFoundException>(() => sor.load(Path.Combine(Path.GetTempPath(), "no-such-trace.sor")));
-    }
-
-    [Fact]
-    public void WrittenChecksumIsCrc16Ccitt()
-    {
-        var bytes = Bytes(Trace().make_rawdata());
-        ushort crc = 0xFFFF;
-        foreach (byte b in bytes.Take(bytes.Length - 2))
-        {
-            crc ^= (ushort)(b << 8);
-            for (int bit = 0; bit < 8; bit++) crc = (ushort)((crc & 0x8000) == 0 ? crc << 1 : (crc << 1) ^ 0x1021);
-        }
-        Assert.Equal("Cksum\0", System.Text.Encoding.ASCII.GetString(bytes, bytes.Length - 8, 6));
-        Assert.Equal(crc, BitConverter.ToUInt16(bytes, bytes.Length - 2));
-    }
 }

@@ -26,7 +26,12 @@ class UtaPort {
       cs_uta_driverPINVOKE.write_log("port " + Name + " not found");
       return -1;
     }
-    Device = new UtaDevice(path);
+    try {
+      Device = new UtaDevice(path);
+    } catch (Exception) {
+      cs_uta_driverPINVOKE.write_log("no device answers on port " + Name);
+      return -1;
+    }
     return 0;
   }
 

@@ -372,7 +372,7 @@ namespace otdr_control
             // descriptions
             int index = 0;
 
-            cable_info_grid[index, 0] = new SourceGrid.Cells.Cell("OUT param");
+            cable_info_grid[index, 0] = new SourceGrid.Cells.Cell("OSU param");
             cable_info_grid[index, 0].View = GroupHeaderView;
             cable_info_grid[index, 0].ColumnSpan = 2;
             index++;
