@@ -46,7 +46,7 @@ namespace traceViewer
 
         private void clearToolStripButton_Click(object sender, EventArgs e)
         {
-            SendCommand(5132);
+            SendCommand((int)otdrc.VIEW_CMD.CMD_REQ_CONTROL_DATA_CLEAR);
         }
     }
 }
