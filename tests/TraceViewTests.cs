@@ -92,12 +92,19 @@ public class TraceViewTests : IDisposable
         return (int)Math.Round((value - v0) / (axis.PixelPositionToValue(1000) - v0) * 1000);
     }
 
+    // Raises a mouse event (OnMouseDown, OnMouseMove, OnMouseUp) on the plot at a distance (km) and a level (dB).
+    void Mouse(string on, double km, double level)
+    {
+        ChartArea area = chart.ChartAreas[0];
+        var mouse = new MouseEventArgs(MouseButtons.Left, 1, Pixel(area.AxisX, km), Pixel(area.AxisY, level), 0);
+        typeof(Control).GetMethod(on, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(chart, new object[] { mouse });
+    }
+
     // Clicks the plot at a distance (km), which moves the chart cursor to the nearest sample.
     void ClickPlot(double km)
     {
-        ChartArea area = chart.ChartAreas[0];
-        var click = new MouseEventArgs(MouseButtons.Left, 1, Pixel(area.AxisX, km), Pixel(area.AxisY, (area.AxisY.ScaleView.ViewMinimum + area.AxisY.ScaleView.ViewMaximum) / 2), 0);
-        typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(chart, new object[] { click });
+        AxisScaleView y = chart.ChartAreas[0].AxisY.ScaleView;
+        Mouse("OnMouseDown", km, (y.ViewMinimum + y.ViewMaximum) / 2);
     }
 
     [Fact]
@@ -132,6 +139,32 @@ public class TraceViewTests : IDisposable
 
         Assert.Equal("A: 2000.00 m  -5.800 dB", Find<TextBox>(form, "textBox_lable_a").Text);
         Assert.Equal("B - A: 3000.00 m  1.200 dB 0.400 dB/Km", Find<TextBox>(form, "textBox_lable_ab").Text);
+    }
+
+    // Under the trace, another whose front panel offset (200 m) starts it left of 0: positions before the first sample of
+    // the trace on top find no sample, and cursor and marker stay on the samples they had.
+    [Fact]
+    public void PositionsLeftOfTheTopTraceLeaveCursorAndMarkerOnItsSamples()
+    {
+        byte[] bytes = File.ReadAllBytes(file);
+        // The front panel offset (100 ps) lies 58 bytes into the FxdParams block; 9794 is 200 m at this index.
+        BitConverter.GetBytes(9794).CopyTo(bytes, System.Text.Encoding.ASCII.GetString(bytes).LastIndexOf("FxdParams\0") + 58);
+        string offset = file + ".sor";
+        File.WriteAllBytes(offset, bytes);
+        Open(offset);
+        File.Delete(offset);
+        Open(file);
+
+        ClickPlot(-0.1);
+        ClickPlot(2.0);
+        Find<Button>(form, "button_marker_a").PerformClick();
+        double top = chart.ChartAreas[0].AxisY.ScaleView.ViewMaximum;
+        Mouse("OnMouseDown", 2.0, top);
+        Mouse("OnMouseMove", -0.1, top);
+        Mouse("OnMouseUp", -0.1, top);
+
+        Assert.Equal("A: 2000.00 m  -5.800 dB", Find<TextBox>(form, "textBox_lable_a").Text);
+        Assert.Equal(2.0, chart.Series["A"].Points[0].XValue, 6);
     }
 
     [Fact]
@@ -173,7 +206,8 @@ public class TraceViewTests : IDisposable
     }
 }
 
-// MainForm shows the trace views as MDI children; the one made active (new, or chosen in the Window list) takes SetData.
+// MainForm shows the trace views as MDI children; the one made active (new, chosen in the Window list, or clicked in) takes
+// SetData.
 public class TraceViewWindowTests
 {
     [Fact]
@@ -197,6 +231,13 @@ public class TraceViewWindowTests
             Application.DoEvents();
             TraceViewForm.SetData(TraceViewTests.Trace(), false, 100);
             Assert.Equal(new[] { 1, 1 }, new[] { Traces(0), Traces(1) });
+
+            // A click inside a view focuses one of its controls, not the form the view fills.
+            main.LayoutMdi(MdiLayout.TileVertical);
+            views[1].GetEvent().GetGrid().Focus();
+            Application.DoEvents();
+            TraceViewForm.SetData(TraceViewTests.Trace(), false, 100);
+            Assert.Equal(new[] { 1, 2 }, new[] { Traces(0), Traces(1) });
         }
         finally
         {

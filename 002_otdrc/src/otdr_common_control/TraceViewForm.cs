@@ -2,6 +2,7 @@ using OtdrControlInterface;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 
@@ -19,7 +20,8 @@ namespace otdr_common_control
         /// </summary>
         private static Dictionary<int, TraceView> trace_view_map_ = new Dictionary<int, TraceView>();
         /// <summary>
-        /// Id of the view that SetData writes to and GetData reads from. GotFocus updates it.
+        /// Id of the view that SetData writes to and GetData reads from. GotFocus of the form or of
+        /// a control in it updates it; closing that view moves it to one still open.
         /// </summary>
         private static int current_view_idx_ = 0;
 
@@ -115,6 +117,8 @@ namespace otdr_common_control
             {
                 // Remove returns false rather than throwing when the id is absent.
                 TraceViewForm.trace_view_map_.Remove(traceView.GetId());
+                if (TraceViewForm.current_view_idx_ == traceView.GetId() && TraceViewForm.trace_view_map_.Count > 0)
+                    TraceViewForm.current_view_idx_ = TraceViewForm.trace_view_map_.Keys.First();
             }
             catch (Exception err)
             {
@@ -142,7 +146,18 @@ namespace otdr_common_control
 
             this.traceView.Dock = DockStyle.Fill;
             this.Controls.Add(this.traceView);
+            // The view fills the form, so focus lands on its controls, never on the form itself.
+            AddGotFocus(this.traceView);
             this.ResumeLayout(false);
+        }
+
+        private void AddGotFocus(Control control)
+        {
+            control.GotFocus += new System.EventHandler(TraceViewForm_GotFocus);
+            foreach (Control child in control.Controls)
+            {
+                AddGotFocus(child);
+            }
         }
 
         public int GetSeq()

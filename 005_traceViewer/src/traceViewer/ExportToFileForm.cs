@@ -313,6 +313,7 @@ namespace traceViewer
                         Console.WriteLine(item.SaveTime);
                         Console.WriteLine(folder);
 
+                        SOR.SORAPI sorapi = null;
                         try
                         {
                             var range = parent_.otdr_.GetRange(item.idx);
@@ -362,7 +363,7 @@ namespace traceViewer
                             double ior = parent_.otdr_.GetIOR(item.idx);
                             cs_uta_driver.write_log("======> IOR : " + ior.ToString());
 
-                            SOR.SORAPI sorapi = new SOR.SORAPI();
+                            sorapi = new SOR.SORAPI();
                             sorapi.IOR(ior);
                             // The range is scaled by 1000 before it is stored.
                             sorapi.scan_range(range * 1000);
@@ -473,6 +474,8 @@ namespace traceViewer
                         catch (Exception ex)
                         {
                             Console.WriteLine("................33");
+                            if (sorapi != null)
+                                sorapi.Dispose();
                             MessageBox.Show(ex.Message);
                             parent_.Connect();
                             Console.WriteLine("................34");

@@ -59,9 +59,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
             state_ = state_type.START;
 
             Series oSeries = GetLastDataSeries();
-            if (oSeries != null)
+            if (oSeries != null && oSeries.Tag != null)
             {
-                // Assumes the Tag of each data series holds its SOR.SORAPI.
+                // The Tag of a data series holds its SOR.SORAPI.
                 SOR.SORAPI sorApi = (SOR.SORAPI)oSeries.Tag;
                 sample_distance_ = (double)sorApi.sample_distance() / (double)1000;
                 Console.WriteLine("get sample_distance:" + sample_distance_.ToString());
@@ -192,9 +192,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 x += front_panel_distance;
             }
             indx = (int)Math.Round(x / sample_distance);
-            // An index past the end gives no result; a negative index is not checked and would
-            // throw.
-            if (seriesData.Points.Count > indx)
+            // An index before the first point or past the end gives no result.
+            if (indx >= 0 && seriesData.Points.Count > indx)
             {
                 rslt.X = (float)seriesData.Points[indx].XValue;
                 rslt.Y = (float)seriesData.Points[indx].YValues[0];

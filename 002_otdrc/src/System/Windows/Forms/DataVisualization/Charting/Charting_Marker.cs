@@ -50,11 +50,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public void Start(String cursor_name, double x_position)
         {
             cursor_name_ = cursor_name;
+            // Stop detached the mouse handlers; a restart after it attaches them again.
+            bool restart = (state_ == state_type.STOP);
             state_ = state_type.START;
 
             //get sample_distance
             Series series = GetLastDataSeries();
-            if (series != null)
+            if (series != null && series.Tag != null)
             {
                 SOR.SORAPI sor = (SOR.SORAPI)series.Tag;
                 // The SOR sample distance is divided by 1000 here and in GetNearestPosition; the
@@ -81,6 +83,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     dp.XValue = x_position;
                 }
+                if (restart)
+                {
+                    chart_.MouseDown += new MouseEventHandler(chart_MouseDown);
+                    chart_.MouseMove += new MouseEventHandler(chart_MouseMove);
+                    chart_.MouseUp += new MouseEventHandler(chart_MouseUp);
+                }
                 chart_.Invalidate();
                 return;
             }
@@ -104,7 +112,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
             // Handlers are added on every first-time creation; Clear removes PrePaint, and Stop
             // removes the mouse handlers, so calling Start again after Clear re-adds them only
-            // once.
+            // once, and a restart after Stop alone re-adds the mouse handlers above.
             chart_.PrePaint += new EventHandler<ChartPaintEventArgs>(chart__PrePaint);
 
             chart_.MouseDown += new MouseEventHandler(chart_MouseDown);
@@ -201,8 +209,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
             index = (int)Math.Round(x / sample_distance);
 
-            // An index at or past the point count returns the not-found point (X = -1).
-            if (series.Points.Count <= index) 
+            // An index before the first point or at or past the point count returns the
+            // not-found point (X = -1).
+            if (index < 0 || series.Points.Count <= index)
                 return nearest_pt;
 
             nearest_pt.X = (float)series.Points[index].XValue;
@@ -343,7 +352,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
                 //find nearest position
                 PointF nearest_pt = GetNearestPosition(new_x);
-                // If no sample is found, X becomes -1 and the marker is moved there.
+                // If no sample is found (X = -1), the marker stays where it is.
+                if (nearest_pt.X < 0)
+                    return;
                 new_x = nearest_pt.X;
                 if (this.NotifyXValue != null)
                     this.NotifyXValue(nearest_pt.X, nearest_pt.Y);
@@ -400,6 +411,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 
             if (cursor_series != null)
             {
+                chart_.Series.Remove(cursor_series);
+                chart_.Legends.Remove(chart_.Legends.FindByName(cursor_name_));
                 cursor_series.Dispose();
                 cursor_series = null;
             }
