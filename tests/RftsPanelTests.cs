@@ -124,6 +124,18 @@ public class RftsPanelTests : IDisposable
     }
 
     [Fact]
+    public void ASelectedEventDrawsItsGuideLines()
+    {
+        DeliverScanResult();
+        var events = Find<EventInfoControl>("eventInfoControl");
+
+        Click(Find<SourceGrid.Grid>("event_grid"), 2);
+
+        Assert.NotNull(events.start_guide_line);
+        Assert.NotNull(events.end_guide_line);
+    }
+
+    [Fact]
     public void SaveWritesTheShownTraceAndOpenShowsItAgain()
     {
         byte[] sor = DeliverScanResult();
@@ -163,6 +175,8 @@ public class RftsPanelTests : IDisposable
         try
         {
             var stream = engine.AcceptTcpClient().GetStream();
+            // A message that is never sent fails the test instead of hanging it.
+            stream.ReadTimeout = 10000;
             // Each message is kept for the test's life: the structs attached to it read it in place.
             var kept = new System.Collections.Generic.List<ByteBuffer>();
             Func<int, ByteBuffer> sent = cmd =>

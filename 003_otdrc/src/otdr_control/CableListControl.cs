@@ -54,12 +54,13 @@ namespace otdr_control
         /// <summary>
         /// The timer starts from the constructor, before Load registers this control with
         /// OTDRC.Instance. The first requests can therefore go out before the control is
-        /// registered. It keeps ticking until CableListProc stops it.
+        /// registered. It keeps ticking until CableListProc stops it or the control is disposed.
         /// </summary>
         private void InitCableLineTimer()
         {
             first_get_cable_line_flag = true;
-            first_get_cable_line_timer          = new Timer();
+            components                          = new System.ComponentModel.Container();
+            first_get_cable_line_timer          = new Timer(components);
             first_get_cable_line_timer.Interval = 1000;
             // Despite its name, the handler is driven only by the timer tick. Each tick sends one
             // more cable-list request.
@@ -105,7 +106,7 @@ namespace otdr_control
         cable_line_grid.ColumnsCount = 3;
         cable_line_grid.FixedRows = 1;
             
-        cable_line_grid.SelectionMode = SourceGrid.GridSelectionMode.Column;
+        cable_line_grid.SelectionMode = SourceGrid.GridSelectionMode.Cell;
 
         cable_line_grid.AutoStretchColumnsToFitWidth = true;
         SourceGrid.Selection.SelectionBase line_selection = cable_line_grid.Selection as SourceGrid.Selection.SelectionBase;

@@ -96,7 +96,7 @@ namespace otdr_control
                 event_grid.FixedColumns = 1;
 
                 // Overrides the Row selection mode set in the designer.
-                event_grid.SelectionMode = SourceGrid.GridSelectionMode.Column;
+                event_grid.SelectionMode = SourceGrid.GridSelectionMode.Cell;
                 event_grid.AutoStretchColumnsToFitWidth = true;
 
                 SourceGrid.Selection.SelectionBase sel = event_grid.Selection as SourceGrid.Selection.SelectionBase;

@@ -249,8 +249,8 @@ namespace SourceGrid {
       if (e.Button == MouseButtons.Left && anchorRow >= 0 && HitTest(e.Location, out int row, out int col)) SelectTo(row, col);
     }
 
-    // Cell: the rectangle from the pressed cell; Row: whole rows; Column: the pressed cell's column,
-    // all of it when a fixed row (its header) was pressed.
+    // Cell: the rectangle from the pressed cell; Row: whole rows; Column: whole columns, the fixed
+    // rows (headers) included.
     void SelectTo(int row, int col) {
       int r1 = Math.Min(anchorRow, row), r2 = Math.Max(anchorRow, row);
       int c1 = Math.Min(anchorCol, col), c2 = Math.Max(anchorCol, col);
@@ -258,11 +258,8 @@ namespace SourceGrid {
         c1 = 0;
         c2 = ColumnsCount - 1;
       } else if (SelectionMode == GridSelectionMode.Column) {
-        c1 = c2 = anchorCol;
-        if (anchorRow < FixedRows) {
-          r1 = 0;
-          r2 = RowsCount - 1;
-        }
+        r1 = 0;
+        r2 = RowsCount - 1;
       }
       Selection.Select(new RangeRegion(r1, c1, r2, c2));
     }
