@@ -56,32 +56,31 @@ public class OTDRCcompCallback : Callback {
 				break;
 			}
         
-			using (FileStream file_stream = new FileStream(dialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read)) {
-				Console.WriteLine("open==> {0}, len:{1}", dialog.FileName, file_stream.Length);
-                byte [] temp = new byte[file_stream.Length];
-                BufferedStream buffered_stream = new BufferedStream(file_stream);
-                // A single Read is assumed to fill the buffer; the cast limits files to int-sized
-                // lengths.
-                buffered_stream.Read(temp,0,(int)file_stream.Length);
+			FileStream file_stream = new FileStream(dialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+			Console.WriteLine("open==> {0}, len:{1}", dialog.FileName, file_stream.Length);
+            byte [] temp = new byte[file_stream.Length];
+            BufferedStream buffered_stream = new BufferedStream(file_stream);
+            // A single Read is assumed to fill the buffer; the cast limits files to int-sized
+            // lengths.
+            buffered_stream.Read(temp,0,(int)file_stream.Length);
+            // Closed once read, so a file that parsing or showing fails on is not left open.
+            buffered_stream.Close();
+            file_stream.Close();
 
-                SORAPI sorapi_ = new SORAPI();
-                sorapi_.get(temp);
-                if (OTDRC.Instance.graph_ctl_ != null) {
-                    OTDRC.Instance.graph_ctl_.ScanResultProc(sorapi_);
-                }
-                if (OTDRC.Instance.graph_sor_info_ctl_ != null) {
-                    OTDRC.Instance.graph_sor_info_ctl_.ScanResultProc(sorapi_);
-                }
-                if (OTDRC.Instance.event_info_ctl_ != null) {
-                    // The grid is cleared before filling so events from an earlier trace do not
-                    // remain.
-                    OTDRC.Instance.event_info_ctl_.InitEventGrid();
-                    OTDRC.Instance.event_info_ctl_.SetEventGrid(sorapi_);
-                }
-    			 
-        		buffered_stream.Close();
-        		file_stream.Close();
-			}
+            SORAPI sorapi_ = new SORAPI();
+            sorapi_.get(temp);
+            if (OTDRC.Instance.graph_ctl_ != null) {
+                OTDRC.Instance.graph_ctl_.ScanResultProc(sorapi_);
+            }
+            if (OTDRC.Instance.graph_sor_info_ctl_ != null) {
+                OTDRC.Instance.graph_sor_info_ctl_.ScanResultProc(sorapi_);
+            }
+            if (OTDRC.Instance.event_info_ctl_ != null) {
+                // The grid is cleared before filling so events from an earlier trace do not
+                // remain.
+                OTDRC.Instance.event_info_ctl_.InitEventGrid();
+                OTDRC.Instance.event_info_ctl_.SetEventGrid(sorapi_);
+            }
 			break;	
 
 		case otdrc.define_module.CMD_REQ_FILE_SAVE:
