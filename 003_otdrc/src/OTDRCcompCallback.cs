@@ -63,6 +63,9 @@ public class OTDRCcompCallback : Callback {
             // A single Read is assumed to fill the buffer; the cast limits files to int-sized
             // lengths.
             buffered_stream.Read(temp,0,(int)file_stream.Length);
+            // Closed once read, so a file that parsing or showing fails on is not left open.
+            buffered_stream.Close();
+            file_stream.Close();
 
             SORAPI sorapi_ = new SORAPI();
             sorapi_.get(temp);
@@ -78,9 +81,6 @@ public class OTDRCcompCallback : Callback {
                 OTDRC.Instance.event_info_ctl_.InitEventGrid();
                 OTDRC.Instance.event_info_ctl_.SetEventGrid(sorapi_);
             }
-    			 
-    		buffered_stream.Close();
-    		file_stream.Close();
 			break;	
 
 		case otdrc.define_module.CMD_REQ_FILE_SAVE:
