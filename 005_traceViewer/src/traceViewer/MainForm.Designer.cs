@@ -41,7 +41,6 @@ namespace traceViewer
             this.newTraceViewToolStripMenuItem});
             this.windowToolStripMenuItem.Name = "windowToolStripMenuItem";
             this.windowToolStripMenuItem.Text = "Window";
-            this.windowToolStripMenuItem.DropDownItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.windowToolStripMenuItem_DropDownItemClicked);
             // 
             // newTraceViewToolStripMenuItem
             // 
@@ -91,7 +90,6 @@ namespace traceViewer
             this.Name = "MainForm";
             this.Text = "traceViewer";
             this.Load += new System.EventHandler(this.MainForm_Load);
-            this.MdiChildActivate += new System.EventHandler(this.MainForm_MdiChildActivate);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);

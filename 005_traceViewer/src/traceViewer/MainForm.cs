@@ -33,24 +33,6 @@ namespace traceViewer
             return form;
         }
 
-        /// <summary>
-        /// Mono focuses a maximized MDI child's controls, never the child itself; its GotFocus, which makes a
-        /// TraceViewForm's view the one SetData fills, is raised here.
-        /// </summary>
-        private void MainForm_MdiChildActivate(object sender, EventArgs e)
-        {
-            if (ActiveMdiChild != null)
-                InvokeGotFocus(ActiveMdiChild, e);
-        }
-
-        /// <summary>
-        /// Mono's window list activates the chosen child without MdiChildActivate; the child is active once the click is done.
-        /// </summary>
-        private void windowToolStripMenuItem_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e)
-        {
-            BeginInvoke(new EventHandler(MainForm_MdiChildActivate), this, e);
-        }
-
         private void newTraceViewToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShowTraceView();
