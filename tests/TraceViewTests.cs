@@ -40,7 +40,8 @@ public class TraceViewTests : IDisposable
         sor.pulse_width(100);
         sor.aver_time(30);
         for (int i = 0; i < 400; i++) sor.add_point((short)(5000 + 10 * i));
-        sor.end_to_end_start(8000);
+        sor.end_to_end_start(500);
+        sor.end_to_end_end(8500);
         sor.end_to_end_loss(2.8);
         sor.add_event(new SOR.EventType { event_mt = 2000, end_mt = 2010, loss = 0.3, atten_coeff = 0.4, eve_type = SOR.SORAPI.NON_REF_EVENT });
         sor.add_event(new SOR.EventType { event_mt = 5000, end_mt = 5010, loss = 0.5, atten_coeff = 0.4, reflectance = -45.5, eve_type = SOR.SORAPI.REF_EVENT });
@@ -120,7 +121,7 @@ public class TraceViewTests : IDisposable
         Assert.Equal(-5.8, trace.Points[80].YValues[0], 6);
         var sor = new SOR.SORAPI();
         sor.load_rawdata(sor.load(file));
-        Assert.Equal(new[] { Path.GetFileName(file), "10", "100", "1550", "30", "1.4682", sor.end_to_end_start().ToString("F3"), "2.8" }, Column(Find<SourceGrid.Grid>(form, "grid_parameter"), 1).Skip(1));
+        Assert.Equal(new[] { Path.GetFileName(file), "10", "100", "1550", "30", "1.4682", (sor.end_to_end_end() - sor.end_to_end_start()).ToString("F3"), "2.8" }, Column(Find<SourceGrid.Grid>(form, "grid_parameter"), 1).Skip(1));
         SourceGrid.Grid events = form.GetEvent().GetGrid();
         Assert.Equal(new[] { "Event", "Non-reflective", "Reflective", "End" }, Column(events, 2).Take(4));
         Assert.Equal(new[] { "Distance (km)", "2.000", "5.000", "8.000" }, Column(events, 3).Take(4));

@@ -52,5 +52,6 @@ public class UtaExportTests
         Assert.Equal(raw.Select(p => raw.Max() - p), Enumerable.Range(0, sor.sample_cnt()).Select(i => (int)sor.get_point(i)));
         Assert.Equal(events.Select(e => (double)e.distance), Enumerable.Range(0, sor.event_cnt()).Select(i => Math.Round(sor.get_event(i).event_mt, 1)));
         Assert.Equal(events.Select(e => e.loss / 1000.0), Enumerable.Range(0, sor.event_cnt()).Select(i => sor.get_event(i).loss));
+        Assert.Equal(1000, sor.end_to_end_end() - sor.end_to_end_start(), 1);
     }
 }

@@ -46,8 +46,7 @@ public static class Trace {
       sor.add_event(new SOR.EventType { event_mt = e.Distance, start_mt = e.Distance, end_mt = e.Distance + pulse,
         atten_coeff = e.Distance > 0 ? slope : 0, loss = e.Loss, reflectance = e.Reflectance, eve_type = e.Type });
     double end = events.LastOrDefault(e => e.Type == 0)?.Distance ?? range;
-    // The program reads the fibre's total distance from the end-to-end start, as the device export writes it.
-    sor.end_to_end_start(end);
+    sor.end_to_end_end(end);
     sor.end_to_end_loss(slope * end / 1000 + events.Where(e => e.Distance < end).Sum(e => e.Loss));
 
     using (ByteBuffer raw = sor.make_rawdata())

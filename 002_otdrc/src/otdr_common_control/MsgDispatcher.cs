@@ -95,7 +95,7 @@ namespace otdr_common_control
             // Blocks until the reply or the timeout sets the event; the timeout leaves an empty
             // buffer behind.
             WaitHandle.WaitAny(new WaitHandle[] { ev_ });
-            timer_.Enabled = false;
+            timer_.Dispose();
 
             return data_;
         }
@@ -134,14 +134,15 @@ namespace otdr_common_control
         }
 
         /// <summary>
-        /// Reads the dictionary without the lock; a missing uuid returns an empty buffer, the same
-        /// result as a timeout.
+        /// A missing uuid returns an empty buffer, the same result as a timeout.
         /// </summary>
         public ByteBuffer GetData(string uuid)
         {
             try
             {
-                return cond_[uuid].GetData();
+                SyncEntry entry;
+                lock (lockObject) entry = cond_[uuid];
+                return entry.GetData();
             }
             catch (Exception)
             {

@@ -663,7 +663,7 @@ namespace otdr_common_control
             this.grid_parameter.Rows.Insert(++row);
             this.grid_parameter[row, 0] = new SourceGrid.Cells.Cell("Total distance (m)");
             this.grid_parameter[row, 0].View = lableModel;
-            string str = sor.end_to_end_start().ToString("F3");
+            string str = (sor.end_to_end_end() - sor.end_to_end_start()).ToString("F3");
             this.grid_parameter[row, 1] = new SourceGrid.Cells.Cell(str, typeof(string));
             this.grid_parameter[row, 1].Editor.EnableEdit = false;
 

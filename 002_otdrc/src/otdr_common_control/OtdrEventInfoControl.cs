@@ -140,9 +140,9 @@ namespace otdr_common_control
 
         public void InitEventGrid()
         {
-            // This cuts the grid down to one cell before the header is rebuilt, so every call
-            // replaces the earlier rows instead of adding to them.
-            event_grid.Redim(1, 1);
+            // This empties the grid before the header row is inserted, so every call replaces the
+            // earlier rows instead of adding to them.
+            event_grid.Redim(0, 1);
 
             event_grid.BorderStyle = System.Windows.Forms.BorderStyle.None;
             event_grid.EnableSort = false;

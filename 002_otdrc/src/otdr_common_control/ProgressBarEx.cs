@@ -19,6 +19,8 @@ namespace otdr_common_control
             // The brush is rebuilt only when ForeColor changes.
             if (brush == null || brush.Color != ForeColor)
             {
+                if (brush != null)
+                    brush.Dispose();
                 brush = new SolidBrush(ForeColor);
             }
 
@@ -35,6 +37,13 @@ namespace otdr_common_control
             rect.Width = (int)(rect.Width * ((double)Value / Maximum)) - 4;
             rect.Height = rect.Height - 4;
             e.Graphics.FillRectangle(brush, 2, 2, rect.Width, rect.Height);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && brush != null)
+                brush.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

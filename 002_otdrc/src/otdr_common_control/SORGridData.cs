@@ -101,15 +101,14 @@ namespace otdr_common_control
         {
             get { return _eventname; }
             set { _eventname = value; 
-                // Listeners receive the column caption here, not the property name.
-                OnPropertyChanged("Event"); }
+                OnPropertyChanged("EventName"); }
         }
         [DisplayName("Distance (km)")]
         public double Distance
         {
             get { return _distance; }
             set { _distance = value; 
-                OnPropertyChanged("Distance (km)");
+                OnPropertyChanged("Distance");
             }
         }
         [DisplayName("Distance-end (km)")]
@@ -117,7 +116,7 @@ namespace otdr_common_control
         {
             get { return _distance_end; }
             set { _distance_end = value; 
-                OnPropertyChanged("Distance-end (km)");
+                OnPropertyChanged("DistanceEnd");
             }
         }
         [DisplayName("Loss (dB)")]
@@ -127,7 +126,7 @@ namespace otdr_common_control
             set
             {
                 _loss = value; 
-                OnPropertyChanged("Loss (dB)");
+                OnPropertyChanged("Loss");
             }
         }
         [DisplayName("Slope (dB/km)")]
@@ -135,7 +134,7 @@ namespace otdr_common_control
         {
             get { return _slope; }
             set { _slope = value;
-                OnPropertyChanged("Slope (dB/km)");
+                OnPropertyChanged("Slope");
             }
         }
         [DisplayName("Reflectance (dB)")]
@@ -143,7 +142,7 @@ namespace otdr_common_control
         {
             get { return _reflect; }
             set { _reflect = value;
-                OnPropertyChanged("Reflectance (dB)");
+                OnPropertyChanged("Reflectance");
             }
         }
 

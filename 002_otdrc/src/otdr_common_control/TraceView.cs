@@ -52,7 +52,7 @@ using SOR;
                 }
                 catch (Exception ee)
                 {
-                    System.Windows.Forms.MessageBox.Show("78");
+                    System.Windows.Forms.MessageBox.Show(ee.Message);
                 }
 
                 // The date appears only once the scan reports 100 percent.

@@ -202,6 +202,7 @@ namespace otdr_common_control
                     MessageBox.Show(System.Reflection.MethodBase.GetCurrentMethod().Name + " " + err.Message);
                 }
             }
+            fileDlg.Dispose();
         }
 
         private void saveSorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -221,6 +222,7 @@ namespace otdr_common_control
                     MessageBox.Show(System.Reflection.MethodBase.GetCurrentMethod().Name + " " + err.Message);
                 }
             }
+            fileDlg.Dispose();
         }
 
         public void DisableSorEdit()

@@ -445,10 +445,10 @@ namespace traceViewer
 
                             Console.WriteLine("dis:" + total_distance.ToString() + " loss:" + total_loss.ToString());
 
-                            sorapi.end_to_end_start(total_distance);
+                            sorapi.end_to_end_end(total_distance);
                             sorapi.end_to_end_loss(total_loss);
 
-                            Console.WriteLine("dis:" + sorapi.end_to_end_start().ToString() + " loss:" + sorapi.end_to_end_loss().ToString());
+                            Console.WriteLine("dis:" + sorapi.end_to_end_end().ToString() + " loss:" + sorapi.end_to_end_loss().ToString());
 
 
                             // The device save time is kept unchanged as the SOR timestamp.

@@ -100,6 +100,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 Console.WriteLine("Yvalue.....:" + Yvalue.ToString());
 
                 Graphics g = e.ChartGraphics.Graphics;
+                Pen line_pen = new Pen(System.Drawing.Color.Black, 1f);
 
                 // Axis values become relative chart coordinates; GetAbsolutePoint then turns them
                 // into pixels.
@@ -120,7 +121,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 point2.Y = yp2;
                 point1 = e.ChartGraphics.GetAbsolutePoint(point1);
                 point2 = e.ChartGraphics.GetAbsolutePoint(point2);
-                g.DrawLine(new Pen(System.Drawing.Color.Black, 1f), point1, point2);
+                g.DrawLine(line_pen, point1, point2);
 
                 Font f1 = new Font("Arial", 10);
                 SolidBrush sBrush = new SolidBrush(Color.Black);
@@ -139,8 +140,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 point2.Y = boundy;
                 point1 = e.ChartGraphics.GetAbsolutePoint(point1);
                 point2 = e.ChartGraphics.GetAbsolutePoint(point2);
-                g.DrawLine(new Pen(System.Drawing.Color.Black, 1f), point1, point2);
-
+                g.DrawLine(line_pen, point1, point2);
+                line_pen.Dispose();
 
                 Uframe.LOG(global::LogLevel.DEBUG, "2");
             }

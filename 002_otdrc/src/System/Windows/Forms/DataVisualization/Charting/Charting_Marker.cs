@@ -98,7 +98,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             cursor_series.Name = cursor_name_;
             // The marker point sits at the top of the visible Y range; the line itself is drawn in
             // PrePaint.
-            cursor_series.Points.AddXY(nearest_pt.X, chart_.ChartAreas[0].AxisY.ScaleView.ViewMaximum);
+            cursor_series.Points.AddXY(nearest_pt.X >= 0 ? nearest_pt.X : x_position, chart_.ChartAreas[0].AxisY.ScaleView.ViewMaximum);
             cursor_series.MarkerSize = 20;
             cursor_series.MarkerStyle = MarkerStyle.Cross;
 
@@ -158,6 +158,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 Pen line_pen = new Pen(Color.DarkGray, 1);
 
                 g.DrawLine(line_pen, from_pt, to_pt);
+                line_pen.Dispose();
             }
         }
 
@@ -198,9 +199,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
             double sample_distance = (double)sor.sample_distance() / 1000.0;
             int index = -1;
-            // The cached sample_distance_ from Start gates this check, while the locally read
-            // value is the one used for the division.
-            if (sample_distance_ <= 0)
+            if (sample_distance <= 0)
                 return nearest_pt;
 
             double front_panel_distance = (double)sor.front_panel_distance() / 1000.0;
