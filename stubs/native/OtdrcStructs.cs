@@ -1,5 +1,5 @@
 // Stand-in for the native otdrc struct module, the C structs behind the SWIG wrappers of
-// 002_otdrc/src/otdrc: each struct is a block of unmanaged memory with one fixed layout, made here
+// traceViewer/src/otdrc: each struct is a block of unmanaged memory with one fixed layout, made here
 // from a table of its fields (int, double, char[N] cut to fit and NUL-terminated, nested structs and
 // arrays of them inside their parent, and the .sor bytes that the messages with a data_len carry
 // after their fields). The entry points read and write those fields in place.

@@ -1,4 +1,4 @@
-// Stand-in for the native .sor library's older SWIG module behind the global SORAPI (003_otdrc):
+// Stand-in for the native .sor library's older SWIG module behind the global SORAPI (traceViewer/src):
 // every call works on the one trace model, reader and writer of Sor.cs. The SOR block of get() and
 // the buffer of make_buffer() are the trace's .sor bytes in unmanaged memory. The entry points the
 // two modules share (new/delete, IOR, sample distance, wave length, pulse width, averages, points)

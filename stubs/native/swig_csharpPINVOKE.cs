@@ -1,5 +1,5 @@
 // Stand-in for the native .sor library's SWIG module behind SOR.SORAPI, SOR.EventType and
-// SOR.LinkParam (004_SOR): every call works on the one trace model, reader and writer of Sor.cs.
+// SOR.LinkParam (traceViewer/src/SOR): every call works on the one trace model, reader and writer of Sor.cs.
 using System;
 using System.Collections.Generic;
 using System.IO;
