@@ -421,19 +421,19 @@ namespace traceViewer
                                 switch (evnet.cType)
                                 {
                                     case 'S':
-                                        eve.eve_type = 2;
+                                        eve.eve_type = SOR.SORAPI.REF_EVENT;
                                         break;
                                     case 'E':
-                                        eve.eve_type = 0;
+                                        eve.eve_type = SOR.SORAPI.END_EVENT;
                                         break;
                                     case 'R':
-                                        eve.eve_type = 2;
+                                        eve.eve_type = SOR.SORAPI.REF_EVENT;
                                         break;
                                     case 'N':
-                                        eve.eve_type = 1;
+                                        eve.eve_type = SOR.SORAPI.NON_REF_EVENT;
                                         break;
                                     default:
-                                        eve.eve_type = 2;
+                                        eve.eve_type = SOR.SORAPI.REF_EVENT;
                                         break;
 
                                 }
