@@ -130,7 +130,7 @@ namespace traceViewer
                         return "xxx.sor";
 
 
-                    DateTime dt = UnixTimeStampToDateTime((double)epoch);
+                    DateTime dt = UnixTimeStampToDateTime(epoch);
 
                     return string.Format("{0:yyyyMMdd_HHmmss}.sor", dt);
                 }
@@ -394,10 +394,7 @@ namespace traceViewer
                             ushort rawMax = rawReply.Max<ushort>();
                             foreach (ushort raw in rawReply)
                             {
-                                // The short and ushort casts cancel out, so the subtraction works
-                                // on the unsigned sample.
-                                short tempRaw = (short)raw;
-                                int converted_raw = rawMax - (ushort)tempRaw;
+                                int converted_raw = rawMax - raw;
                                 sorapi.add_point((short)Math.Abs(converted_raw));
                             }
 
