@@ -377,8 +377,7 @@ namespace traceViewer
 
                             sorapi.sample_distance(distance);
 
-                            double tt = sorapi.sample_distance() / 1000.0;
-                            cs_uta_driver.write_log("======> sample_distance : " + tt.ToString());
+                            cs_uta_driver.write_log("======> sample_distance : " + (sorapi.sample_distance() / 1000.0).ToString());
 
 
                             sorapi.wave_length(wavelength);
