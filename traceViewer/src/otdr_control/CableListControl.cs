@@ -78,7 +78,7 @@ namespace otdr_control
             {
                 NmsmHeader               header;
                 header        = new NmsmHeader();
-                header.cmd    = 5130;
+                header.cmd    = (int)VIEW_CMD.CMD_REQ_CABLE_LIST_INFO;
                 // len is the header's own length, since this request carries no payload.
                 header.len    = ( int )header.length();
                 header.rfts_id = 1;
@@ -472,7 +472,7 @@ namespace otdr_control
             RftsViewSelectedScan cable = new RftsViewSelectedScan();
             
             cable.header.rfts_id = nmsm_header.rfts_id;
-            cable.header.cmd     = 5124;
+            cable.header.cmd     = (int)VIEW_CMD.CMD_REQ_SELECTED_CABLE_SCAN;
             cable.header.len     = cable.length();
             cable.cablelineid    = id_buffer;
 

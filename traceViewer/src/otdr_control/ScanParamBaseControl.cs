@@ -35,7 +35,7 @@ namespace otdr_control
                 NmsmHeader head = otdrc.otdrc_struct_module.attach_NmsmHeader(data);
 
                 pkt.header.rfts_id = head.rfts_id;
-                pkt.header.cmd = 5123;
+                pkt.header.cmd = (int)VIEW_CMD.CMD_REQ_SCAN_START;
                 pkt.header.len = pkt.length();
 
                 pkt.otdr.scan_range = range;
