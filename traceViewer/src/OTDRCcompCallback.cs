@@ -5,9 +5,6 @@ using otdr_control;
 
 
 public class OTDRCcompCallback : Callback {
-	private const int CMD_RES_REMAIN_TIME = 4362;
-	private const int CMD_REQ_GRAPH_CLEAR = 5132;
-
 	public OTDRCcompCallback() {
 	}
 
@@ -24,7 +21,7 @@ public class OTDRCcompCallback : Callback {
 		header = otdrc.otdrc_struct_module.attach_NmsmHeader(data);
 		otdr_common_control.MsgDispatcher.dict.Invoke(cmd, data);
 		switch (header.cmd){
-		case CMD_RES_REMAIN_TIME:
+		case (int)otdrc.OTDR_CMD.CMD_OTDR_REMAIN_TIME:
 			otdrc.RftsOtdrRemainTime remain = otdrc.otdrc_struct_module.attach_RftsOtdrRemainTime(data);
 			Console.WriteLine("=======> remain time:{0}", remain.remain_time);
 			if( OTDRC.Instance.scan_progress_ctl_ != null)  {
@@ -32,7 +29,7 @@ public class OTDRCcompCallback : Callback {
 			}
 			break;
 
-		case CMD_REQ_GRAPH_CLEAR:
+		case (int)otdrc.VIEW_CMD.CMD_REQ_CONTROL_DATA_CLEAR:
 			if( OTDRC.Instance.graph_ctl_ != null)  {
 				OTDRC.Instance.graph_ctl_.InitGraphData();
 			}
