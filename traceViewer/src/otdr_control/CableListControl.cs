@@ -62,9 +62,8 @@ namespace otdr_control
             components                          = new System.ComponentModel.Container();
             first_get_cable_line_timer          = new Timer(components);
             first_get_cable_line_timer.Interval = 1000;
-            // Despite its name, the handler is driven only by the timer tick. Each tick sends one
-            // more cable-list request.
-            first_get_cable_line_timer.Tick    += new System.EventHandler(cable_line_grid_HandleCreated); 
+            // Each tick sends one more cable-list request.
+            first_get_cable_line_timer.Tick    += new System.EventHandler(first_get_cable_line_timer_Tick); 
             first_get_cable_line_timer.Start();
         }
 
@@ -72,7 +71,7 @@ namespace otdr_control
         /// Builds a bare header with command 5130 and rfts_id 1 and sends it. Any failure is
         /// swallowed, and the next tick tries again.
         /// </summary>
-        private void cable_line_grid_HandleCreated( object sender, EventArgs e )
+        private void first_get_cable_line_timer_Tick( object sender, EventArgs e )
         {
             try
             {
