@@ -79,7 +79,7 @@ namespace otdr_control
                 header        = new NmsmHeader();
                 header.cmd    = (int)VIEW_CMD.CMD_REQ_CABLE_LIST_INFO;
                 // len is the header's own length, since this request carries no payload.
-                header.len    = ( int )header.length();
+                header.len    = header.length();
                 header.rfts_id = 1;
 
                 ByteBuffer    nts_data     = new ByteBuffer();
