@@ -143,10 +143,10 @@ namespace otdr_control
                 // If the selection starts at the header row, the text is not a number and the
                 // catch below absorbs the conversion error.
                 int index = ri[0];
-                var ktr_begin = event_grid.GetCell(index, 3).ToString();
-                var ktr_end =  event_grid.GetCell(index, 4).ToString();
-                Console.WriteLine("{0} {1}", ktr_begin, ktr_end);
-                set_guide_line(Convert.ToDouble(ktr_begin), Convert.ToDouble(ktr_end));
+                var km_begin = event_grid.GetCell(index, 3).ToString();
+                var km_end =  event_grid.GetCell(index, 4).ToString();
+                Console.WriteLine("{0} {1}", km_begin, km_end);
+                set_guide_line(Convert.ToDouble(km_begin), Convert.ToDouble(km_end));
             }
             catch
             {
@@ -190,13 +190,13 @@ namespace otdr_control
 
                     // Divided by 1000 for the Km column, so 12345 becomes 12.345. Guide lines
                     // later use this three-decimal text.
-                    double ktr1 = sor.get_event_ML1((short)(i - 1)) / 1000.0;
-                    event_grid[i, 3] = new Cell(ktr1.ToString("F3"), typeof(string));
+                    double km_begin = sor.get_event_ML1((short)(i - 1)) / 1000.0;
+                    event_grid[i, 3] = new Cell(km_begin.ToString("F3"), typeof(string));
                     event_grid[i, 3].Editor.EnableEdit = false;
                     event_grid[i, 3].View = view;
 
-                    double ktr2 = sor.get_event_ML4((short)(i - 1)) / 1000.0;
-                    event_grid[i, 4] = new Cell(ktr2.ToString("F3"), typeof(string));
+                    double km_end = sor.get_event_ML4((short)(i - 1)) / 1000.0;
+                    event_grid[i, 4] = new Cell(km_end.ToString("F3"), typeof(string));
                     event_grid[i, 4].Editor.EnableEdit = false;
                     event_grid[i, 4].View = view;
 
