@@ -7,8 +7,8 @@ namespace otdr_common_control.Msg
 {
     public class GetCableListInfo : MsgBase
     {
-        static private int request_cmd_ = 5130;
-        static private int response_cmd_ = 5131;
+        static private int request_cmd_ = (int)VIEW_CMD.CMD_REQ_CABLE_LIST_INFO;
+        static private int response_cmd_ = (int)VIEW_CMD.CMD_RES_CABLE_LIST_INFO;
         static SyncMsgMap syncMap_ = new SyncMsgMap();
 
         /// <summary>

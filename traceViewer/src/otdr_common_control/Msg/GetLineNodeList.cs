@@ -9,7 +9,7 @@ namespace otdr_common_control.Msg
     /// </summary>
     public class GetLineNodeList : MsgBase
     {
-        private static int request_cmd_ = 0x2044;
+        private static int request_cmd_ = (int)NMSM_COMP_COMMAND.NMSM_LINE_NODE_LIST;
         private static int response_cmd_ = request_cmd_;
         private static SyncMsgMap syncMap_ = new SyncMsgMap();
         private GetLineNodeList()

@@ -7,7 +7,7 @@ namespace otdr_common_control.Msg
 /// never instantiated.
 /// </summary>
 public class SaveRealTimeReference : MsgBase {
-  static int request_cmd_ = 4365;
+  static int request_cmd_ = (int)OTDR_CMD.CMD_OTDR_REALTIME_REFERENCE_SAVE;
 
   private SaveRealTimeReference() {}
 
