@@ -207,16 +207,16 @@ namespace otdr_common_control
                 // Any type code other than 0 to 3 is shown as "-".
                 switch (eve.eve_type)
                 {
-                    case 2:
+                    case (int)EventNameType.REF_EVENT:
                         event_type = "Reflective";
                         break;
-                    case 1:
+                    case (int)EventNameType.NON_REF_EVENT:
                         event_type = "Non-reflective";
                         break;
-                    case 3:
+                    case (int)EventNameType.CLIPPED_EVENT:
                         event_type = "Clipped";
                         break;
-                    case 0:
+                    case (int)EventNameType.END_EVENT:
                         event_type = "End";
                         break;
                 }
