@@ -519,7 +519,7 @@ namespace otdr_common_control
                 // Converts sample index to km along the X axis, shifted so the front-panel offset
                 // sits at zero. Example: i = 100, sample_distance() = 2.5 and
                 // front_panel_distance() = 10 give 0.25 - 0.01 = 0.24.
-                y1[i] = (double)(i) * sor.sample_distance() / 1000.0 - sor.front_panel_distance() / 1000.0;
+                y1[i] = i * sor.sample_distance() / 1000.0 - sor.front_panel_distance() / 1000.0;
             }
             Double[] y2 = new Double[sample_cnt];
             for (int i = 0; i < sample_cnt; ++i)

@@ -226,12 +226,12 @@ namespace otdr_common_control
 
                 // This converts metres to kilometres with three decimals, so 12345 becomes
                 // "12.345". The decimal separator follows the current culture.
-                double distance = (double)eve.event_mt / 1000.0;
+                double distance = eve.event_mt / 1000.0;
                 event_grid[i, 3] = new SourceGrid.Cells.Cell(distance.ToString("F3"), typeof(string));
                 event_grid[i, 3].Editor.EnableEdit = false;
                 event_grid[i, 3].View = view;
 
-                double distance_end = (double)eve.end_mt / 1000.0;
+                double distance_end = eve.end_mt / 1000.0;
                 event_grid[i, 4] = new SourceGrid.Cells.Cell(distance_end.ToString("F3"), typeof(string));
                 event_grid[i, 4].Editor.EnableEdit = false;
                 event_grid[i, 4].View = view;

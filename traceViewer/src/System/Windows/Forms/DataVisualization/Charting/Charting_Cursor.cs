@@ -63,7 +63,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 // The Tag of a data series holds its SOR.SORAPI.
                 SOR.SORAPI sorApi = (SOR.SORAPI)oSeries.Tag;
-                sample_distance_ = (double)sorApi.sample_distance() / (double)1000;
+                sample_distance_ = sorApi.sample_distance() / 1000;
                 Console.WriteLine("get sample_distance:" + sample_distance_.ToString());
             }
 
@@ -181,11 +181,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (seriesData == null) return rslt;
             SOR.SORAPI api = (SOR.SORAPI)seriesData.Tag;
             if (api == null) return rslt;
-            double sample_distance = ((double)api.sample_distance()) / 1000.0;
+            double sample_distance = api.sample_distance() / 1000.0;
             int indx = -1;
             // A zero sample distance would make the division below invalid.
             if (sample_distance <= 0) return rslt;
-            double front_panel_distance = (double)api.front_panel_distance() / 1000.0;
+            double front_panel_distance = api.front_panel_distance() / 1000.0;
             if (front_panel_distance != 0)
             {
                 // The front panel offset is added before indexing; for example x=1.0 km, offset
@@ -266,7 +266,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (posX > (chart_.Size.Width - 1))
                 posX = chart_.Size.Width - 1;
 
-            double x = chart_.ChartAreas[0].AxisX.PixelPositionToValue((double)posX);
+            double x = chart_.ChartAreas[0].AxisX.PixelPositionToValue(posX);
             x = Math.Min(x, chart_.ChartAreas[0].AxisX.Maximum);
             x = Math.Max(x, chart_.ChartAreas[0].AxisX.Minimum);
 

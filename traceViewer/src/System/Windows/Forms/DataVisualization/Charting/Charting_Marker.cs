@@ -61,7 +61,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 SOR.SORAPI sor = (SOR.SORAPI)series.Tag;
                 // The SOR sample distance is divided by 1000 here and in GetNearestPosition; the
                 // scaled value must match the X axis unit used by the series points.
-                this.sample_distance_ = (double)sor.sample_distance() / 1000.0;
+                this.sample_distance_ = sor.sample_distance() / 1000.0;
 
                 Console.WriteLine( "get sample_distance:" + sample_distance_.ToString() );
             }
@@ -197,12 +197,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (sor == null)
                 return nearest_pt;
 
-            double sample_distance = (double)sor.sample_distance() / 1000.0;
+            double sample_distance = sor.sample_distance() / 1000.0;
             int index = -1;
             if (sample_distance <= 0)
                 return nearest_pt;
 
-            double front_panel_distance = (double)sor.front_panel_distance() / 1000.0;
+            double front_panel_distance = sor.front_panel_distance() / 1000.0;
             if (front_panel_distance != 0)
                 x += front_panel_distance;  
 
@@ -344,7 +344,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (x_pos > chart_.Size.Width - 1)
                     x_pos = chart_.Size.Width - 1;
 
-                double new_x = chart_.ChartAreas[0].AxisX.PixelPositionToValue( (double)x_pos );
+                double new_x = chart_.ChartAreas[0].AxisX.PixelPositionToValue( x_pos );
 
                 new_x = Math.Min(new_x, chart_.ChartAreas[0].AxisX.Maximum);
                 new_x = Math.Max(new_x, chart_.ChartAreas[0].AxisX.Minimum);
