@@ -513,20 +513,20 @@ namespace otdr_common_control
 
             int sample_cnt = sor.sample_cnt();
             System.Console.WriteLine("sample_cnt : " + sample_cnt.ToString());
-            Double[] y1 = new Double[sample_cnt];
+            Double[] x_values = new Double[sample_cnt];
             for (int i = 0; i < sample_cnt; ++i)
             {
                 // Converts sample index to km along the X axis, shifted so the front-panel offset
                 // sits at zero. Example: i = 100, sample_distance() = 2.5 and
                 // front_panel_distance() = 10 give 0.25 - 0.01 = 0.24.
-                y1[i] = i * sor.sample_distance() / 1000.0 - sor.front_panel_distance() / 1000.0;
+                x_values[i] = i * sor.sample_distance() / 1000.0 - sor.front_panel_distance() / 1000.0;
             }
-            Double[] y2 = new Double[sample_cnt];
+            Double[] y_values = new Double[sample_cnt];
             for (int i = 0; i < sample_cnt; ++i)
             {
                 // Each raw point is divided by -1000, which scales it and flips its sign. Example:
                 // 12500 becomes -12.5.
-                y2[i] = sor.get_point(i) / -1000.0;
+                y_values[i] = sor.get_point(i) / -1000.0;
             }
             string name;
             if (null == key)
@@ -561,7 +561,7 @@ namespace otdr_common_control
             s1.Tag = sor;
             for (int i = 0; i < sample_cnt; ++i)
             {
-                s1.Points.AddXY(y1[i], y2[i]);
+                s1.Points.AddXY(x_values[i], y_values[i]);
             }
             chart1.Series.Add(s1);
             chart1.Invalidate();
