@@ -45,11 +45,11 @@ namespace otdr_common_control.Msg
             s.header.service_name = "otdrc_service";
             s.session.req.cablelineid = cableid;
 
-            ByteBuffer bby = new ByteBuffer();
+            ByteBuffer buffer = new ByteBuffer();
 
-            bby.put_buffer(s.get(), s.size());
+            buffer.put_buffer(s.get(), s.size());
 
-            otdrc_comp.Notify(bby, "relay_compservice");
+            otdrc_comp.Notify(buffer, "relay_compservice");
         }
 
         public static void Request(int cableid = 0, int rfts_id = 0)
