@@ -63,10 +63,8 @@ namespace otdr_common_control
                 }
             }
 
-            int nev;
-            nev = pEvent.eve_type;
             // Types not listed here keep the "-" label.
-            switch (nev)
+            switch (pEvent.eve_type)
             {
                 case (int)EventNameType.REF_EVENT:
                     evename = "Reflective";
