@@ -17,19 +17,14 @@ using SOR;
 
         public int SetData(SORAPI sor, bool bClear = true, int remain = 0)
         {
-            MethodInvoker func = null;
             // A progress update without a trace only moves the progress bar; chart, event table
             // and date keep the previous result.
             if (remain != 0 && sor == null)
             {
-                if (func == null)
+                Invoke(new MethodInvoker(delegate()
                 {
-                    func = delegate()
-                    {
-                        scanProgressControl.SetData(sor, bClear, remain);
-                    };
-                }
-                Invoke(func);
+                    scanProgressControl.SetData(sor, bClear, remain);
+                }));
 
                 return 0;
             }
